@@ -15,7 +15,6 @@ namespace MODBUS_Tool
         JZenable ALLJZenable = new JZenable();
         ulong valuek = 10000;
 
-        private static UInt16  C_PARAMENT_LEN;//参数个数，用于校验
 
         short[] sParamentRegs = new short[C_PARAMENT_LEN];
 

@@ -9,7 +9,6 @@ namespace MODBUS_Tool
 {
     public partial class Form_HCM320 : Form
     {
-        private static UInt16 C_TIMER_THR = 1;
         private static UInt16 C_MD_OVERTIMER = 50;
         private static UInt16 C_PARAMENT_LEN = 21;
         #region Define Type 

@@ -9,7 +9,6 @@ using System.Net.Configuration;
 using Newtonsoft.Json;
 using System.Timers;
 
-using Log_Out;
 
 namespace MODBUS_Tool
 {

@@ -5,7 +5,6 @@ using System.Net;
 using System.Threading;
 using System.Timers;
 using System.Windows.Forms;
-using Win_ComDevice;
 using Microsoft.Win32;
 using System.Net.Sockets;
 

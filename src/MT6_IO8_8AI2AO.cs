@@ -1225,6 +1225,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
 

@@ -162,12 +162,12 @@ namespace MODBUS_Tool
             if (len == 0)
             {
                 mUserCom.Write(desBuf, 0, desBuf.Length);
-                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MyUtil.byteArray_HexStr(desBuf, desBuf.Length));
+                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MY_DataChange.byteArray_HexStr(desBuf, desBuf.Length));
             }
             else
             {
                 mUserCom.Write(desBuf, 0, len);
-                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MyUtil.byteArray_HexStr(desBuf, desBuf.Length));
+                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MY_DataChange.byteArray_HexStr(desBuf, desBuf.Length));
             }
 
             return true;
@@ -219,7 +219,7 @@ namespace MODBUS_Tool
                 // Raised on this worker thread, not the UI thread, and with no null check, so a
                 // subscriber must be attached before data arrives.
                 ComRxMsg_UpperEventCallback(gSysComRxRegs.comName, recBuffer);
-                Console.WriteLine(gSysComRxRegs.comName + "_RX:" + MyUtil.byteArray_HexStr(recBuffer, mNowCnt));
+                Console.WriteLine(gSysComRxRegs.comName + "_RX:" + MY_DataChange.byteArray_HexStr(recBuffer, mNowCnt));
                 // The thread ends after one frame; ThreadUartStart launches a new one for each
                 // frame.
                 mUserComRxRegs.rxThreadOn = false;

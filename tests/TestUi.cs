@@ -1,0 +1,70 @@
+using System;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+
+namespace MODBUS_Tool.Tests
+{
+    /// <summary>Drives a window as a person does: its controls by name, waiting by pumping messages.</summary>
+    public static class TestUi
+    {
+        public static T Ctl<T>(object form, string name)
+        {
+            FieldInfo f = form.GetType().GetField(name, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public);
+            return (T)f.GetValue(form);
+        }
+
+        public static void Type(object form, string name, string text)
+        {
+            Ctl<Control>(form, name).Text = text;
+        }
+
+        public static void Click(object form, string name)
+        {
+            Ctl<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Pumps messages until cond holds or ms pass; returns cond.</summary>
+        public static bool WaitFor(Func<bool> cond, int ms = 5000)
+        {
+            DateTime end = DateTime.Now.AddMilliseconds(ms);
+            while (!cond() && DateTime.Now < end)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+            Application.DoEvents();
+            return cond();
+        }
+
+        /// <summary>Pumps messages for ms.</summary>
+        public static void Pump(int ms)
+        {
+            WaitFor(() => false, ms);
+        }
+
+        /// <summary>Runs act; each message box it opens is closed. Returns the texts shown, joined by "|".</summary>
+        public static string ClosingMessages(Action act)
+        {
+            string seen = "";
+            System.Windows.Forms.Timer t = new System.Windows.Forms.Timer { Interval = 50 };
+            t.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms)
+                {
+                    if (f.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo text = f.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                        seen += (text != null ? text.GetValue(f) : f.Text) + "|";
+                        f.Close();
+                        break;
+                    }
+                }
+            };
+            t.Start();
+            try { act(); }
+            finally { t.Stop(); t.Dispose(); }
+            return seen;
+        }
+    }
+}
