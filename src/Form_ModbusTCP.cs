@@ -489,7 +489,7 @@ namespace MODBUS_Tool
         /// </summary>
         private void Form_ModbusTCP_Load(object sender, EventArgs e)
         {
-            mForm myformPointer = Application.OpenForms["mForm"] as mForm;
+            ModbusMainForm myformPointer = Application.OpenForms["mForm"] as ModbusMainForm;
             if (myformPointer != null)
             { 
                 // 主窗体连接事件 ...

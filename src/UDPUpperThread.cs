@@ -74,8 +74,7 @@ namespace MODBUS_Tool
 
         public void startUDPServer()
         {
-            // This method body is empty, so no timer is started and UDPServer_TimerTask never runs
-            // from here.
+            // Starts vTimerx, whose UDPServer_TimerTask sends the discovery broadcast.
             initUDPServertask_Timer();
 
             if (null == sMyPC_IP) return;
@@ -279,12 +278,16 @@ namespace MODBUS_Tool
         }
         public void initUDPServertask_Timer()
         {
+            vTimerx = new System.Timers.Timer(50);
+            vTimerx.Elapsed += new System.Timers.ElapsedEventHandler(UDPServer_TimerTask);
+            vTimerx.AutoReset = true;
+            vTimerx.Start();
         }
 
 
         /// <summary>
-        /// Meant to run on a timer tick: every 51 ticks it broadcasts a discovery message until a
-        /// reply sets sUDPWK_Step, giving up after two sends.
+        /// Runs on each vTimerx tick (50 ms): every 51 ticks it broadcasts a discovery message until
+        /// a reply sets sUDPWK_Step, giving up after two sends.
         /// </summary>
         private void UDPServer_TimerTask(object source, System.Timers.ElapsedEventArgs e)
         {
