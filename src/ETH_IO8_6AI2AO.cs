@@ -617,6 +617,7 @@ namespace MODBUS_Tool
             {
                 Console.WriteLine(err.Message);
                 SocketOneState = false;
+                ModbusSocketOne.Shutdown(SocketShutdown.Both);
                 ModbusSocketOne.Close();
                 if (ModbusSocketOne.Connected == false)
                 {
@@ -1013,6 +1014,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected == true)
                 {  
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                      
@@ -1117,6 +1119,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected == true)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                     if (ModbusSocketOne.Connected == false)
