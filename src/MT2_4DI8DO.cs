@@ -709,6 +709,7 @@ namespace MODBUS_Tool
             {
                 Console.WriteLine(ex.Message);
                 SocketOneState = false;
+                ModbusSocketOne.Shutdown(SocketShutdown.Both);
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
@@ -1054,6 +1055,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                     if (!ModbusSocketOne.Connected)
@@ -1146,6 +1148,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                     if (!ModbusSocketOne.Connected)
