@@ -438,6 +438,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                     if (ModbusSocketOne.Connected == false)
@@ -509,6 +510,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
                     if (ModbusSocketOne.Connected == false)
