@@ -351,10 +351,11 @@ namespace MODBUS_Tool
                 // start another request at the same time.
                 vTimerOne.Enabled = false;
                 mUI_SendReqRegs.enable = false;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
-
+                // The wait is set before the send: a reply that comes back at once clears it.
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
+                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+
                 vTimerOne.Enabled = true;
                 return;
             }
@@ -364,11 +365,11 @@ namespace MODBUS_Tool
             // or not a reply comes back.
             if (sReadParament > 0)
             {
+                mModbusReqReg.cntTime = 0;
+                sModbusCmdStep = 1;
                 ReadAllParamentRegs();
                 sReadParament--;
 
-                mModbusReqReg.cntTime = 0;
-                sModbusCmdStep = 1;
                 vTimerOne.Enabled = true;
                 return;
             }
@@ -408,8 +409,8 @@ namespace MODBUS_Tool
                     {
                         // Only the holding register read waits for a reply before the cycle starts
                         // over at step 0.
-                        ReadAllHolding();
                         sModbusCmdStep = 1;
+                        ReadAllHolding();
                     }
                     mModbusReqReg.cntTime = 0;
                     mModbusReqReg.step = 0;
