@@ -822,6 +822,7 @@ namespace MODBUS_Tool
             {
                 Console.WriteLine(ex.Message);
                 SocketOneState = false;
+                ModbusSocketOne.Shutdown(SocketShutdown.Both);
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
@@ -1335,6 +1336,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
 
