@@ -34,8 +34,7 @@ namespace MODBUS_Tool.Tests
         [Fact]
         public void DisconnectButtonClosesAndStopsPolling()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Button bt = Connect(form, module);
                 Click(form, "button_SetDeviceId");
@@ -50,17 +49,14 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
                 Assert.True(WaitFor(() => Requests(module).Count > seen + 3));
-            }
+            });
         }
 
         [Fact]
         public void LiveDisplayShowsLampsAndValues()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run(new[] { "coil:2=1", "di:1=1", "di:7=1", "in:0=2048", "in:1=4095", "in:7=100", "hold:0=1234", "hold:1=567", "param:1=0x0004" }, (form, module) =>
             {
-                foreach (string s in new[] { "coil:2=1", "di:1=1", "di:7=1", "in:0=2048", "in:1=4095", "in:7=100", "hold:0=1234", "hold:1=567", "param:1=0x0004" })
-                    module.Set(s);
                 Connect(form, module);
                 Assert.True(WaitFor(() => Ctl<TextBox>(form, "textBox_zAQWR01").Text == "567"
                     && Ctl<TextBox>(form, "textBox_AI01A").Text == "20.000mA"));
@@ -75,14 +71,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("100", Ctl<TextBox>(form, "textBox_AIW7").Text);
                 Assert.Equal("0.244V", Ctl<TextBox>(form, "textBox_AI07A").Text);
                 Assert.Equal("1234", Ctl<TextBox>(form, "textBox_zAQWR00").Text);
-            }
+            });
         }
 
         [Fact]
         public void OutputsToggleOneAndSwitchAll()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 Button q0 = Ctl<Button>(form, "Q0");
@@ -104,14 +99,13 @@ namespace MODBUS_Tool.Tests
                 Assert.False(Enumerable.Range(0, 8).Any(i => module.Coils[i]));
                 Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0xFF }));
                 Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0 }));
-            }
+            });
         }
 
         [Fact]
         public void AnalogOutputsWriteOneAndBoth()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 TextBox r00 = Ctl<TextBox>(form, "textBox_zAQWR00");
@@ -130,14 +124,13 @@ namespace MODBUS_Tool.Tests
                 Assert.True(WaitFor(() => r00.Text == "111" && r01.Text == "222"));
                 Assert.Equal(222, module.HoldingRegs[1]);
                 Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 16, 0, 0, 0, 2, 4, 0, 111, 0, 222 }));
-            }
+            });
         }
 
         [Fact]
         public void ChannelSignalTypeWritesParameter1()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 string msgs = ClosingMessages(() =>
@@ -152,14 +145,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("参数设置成功！|参数设置成功！|参数设置成功！|参数设置成功！|", msgs);
                 Assert.Equal(new[] { "1=0101", "1=0702", "1=8888", "1=6666" }, ParamWrites(module));
                 Assert.Equal(0x6666, module.Params[1]);
-            }
+            });
         }
 
         [Fact]
         public void AiCalibrationWritesChannelAndCode()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 string msgs = ClosingMessages(() =>
@@ -172,14 +164,13 @@ namespace MODBUS_Tool.Tests
                 });
                 Assert.Equal("参数设置成功！|参数设置成功！|参数设置成功！|参数设置成功！|", msgs);
                 Assert.Equal(new[] { "0=0140", "0=0000", "0=02FF", "0=0780" }, ParamWrites(module));
-            }
+            });
         }
 
         [Fact]
         public void AoCalibrationFactorPanelAndWrite()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 GroupBox panel = Ctl<GroupBox>(form, "groupBox4");
@@ -197,14 +188,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(950, module.Params[4]);
                 setJZ.Checked = false;
                 Assert.False(panel.Visible);
-            }
+            });
         }
 
         [Fact]
         public void DeviceSettingsWriteAndReadAgain()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 int reads = Requests(module).Count(p => p[0] == 40);
@@ -233,18 +223,15 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("255.0.0.0", Ctl<TextBox>(form, "textBox_SUBIP").Text);
                 Assert.Equal("500", Ctl<TextBox>(form, "textBox_BusErrTime").Text);
                 Assert.False(Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked);
-            }
+            });
         }
 
         [Fact]
         public void ParameterReadBackFillsTheSettings()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run(new[] { "param:1=0x8004", "param:2=7", "param:3=0x3012", "param:5=0x0102", "param:6=960", "param:8=1000",
+                    "param:9=0x7F00", "param:10=0x0001", "param:17=0x7F00", "param:18=0x00FE", "param:19=0xFF00", "param:20=0" }, (form, module) =>
             {
-                foreach (string s in new[] { "param:1=0x8004", "param:2=7", "param:3=0x3012", "param:5=0x0102", "param:6=960", "param:8=1000",
-                    "param:9=0x7F00", "param:10=0x0001", "param:17=0x7F00", "param:18=0x00FE", "param:19=0xFF00", "param:20=0" })
-                    module.Set(s);
                 Connect(form, module);
                 Assert.Equal("7", Ctl<TextBox>(form, "textBox_Addr").Text);
                 Assert.Equal(new[] { 0, 1, 0, 0, 0, 0, 0, 1 },
@@ -260,14 +247,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("127.0.0.1", Ctl<TextBox>(form, "textBox_IP").Text);
                 Assert.Equal("127.0.0.254", Ctl<TextBox>(form, "textBox_GATEIP").Text);
                 Assert.Equal("255.0.0.0", Ctl<TextBox>(form, "textBox_SUBIP").Text);
-            }
+            });
         }
 
         [Fact]
         public void BadValuesAreRefusedAndNothingSent()
         {
-            using (ModuleStandIn module = new ModuleStandIn(0))
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 Connect(form, module);
                 Ctl<CheckBox>(form, "checkBox_SetJZ").Checked = true;
@@ -286,7 +272,7 @@ namespace MODBUS_Tool.Tests
                 });
                 Assert.Equal("参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
                 Assert.DoesNotContain(Requests(module), p => p[0] == 51 || p[0] == 16);
-            }
+            });
         }
 
         [Fact]
@@ -295,7 +281,7 @@ namespace MODBUS_Tool.Tests
             ModuleStandIn gone = new ModuleStandIn(0);
             int port = gone.Port;
             gone.Dispose();
-            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            Run((form, module) =>
             {
                 form.Show();
                 Type(form, "tp_IP1", "127.0.0.1");
@@ -306,9 +292,11 @@ namespace MODBUS_Tool.Tests
                 Assert.True(bt.Enabled);
                 Assert.NotEqual(Color.Red, bt.BackColor);
 
-                // The module goes away while connected: the next failed send turns the button blue and polling stops.
-                ModuleStandIn module = new ModuleStandIn(0);
+                // The module goes away while connected (after a poll round, so the read that still goes out
+                // is not the one the timer waits on): the next failed send turns the button blue and polling stops.
                 Connect(form, module);
+                int holding = Requests(module).Count(p => p[0] == 3);
+                WaitFor(() => Requests(module).Count(p => p[0] == 3) > holding);
                 module.Dispose();
                 Assert.True(WaitFor(() => bt.BackColor == Color.Blue, 8000));
                 msgs = ClosingMessages(() => { Click(form, "Q0"); Pump(200); });
@@ -316,7 +304,33 @@ namespace MODBUS_Tool.Tests
                 int seen = Requests(module).Count;
                 Pump(300);
                 Assert.Equal(seen, Requests(module).Count);
+            });
+        }
+
+        /// <summary>Runs a test on a fresh window and stand-in; the window is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
+        private static void Run(string[] presets, Action<MT6_IO8_8AI2AO, ModuleStandIn> body)
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
+            {
+                foreach (string s in presets)
+                    module.Set(s);
+                try
+                {
+                    body(form, module);
+                }
+                finally
+                {
+                    Button off = Ctl<Button>(form, "button_SetDeviceId");
+                    if (off.CanSelect)
+                        off.PerformClick();
+                }
             }
+        }
+
+        private static void Run(Action<MT6_IO8_8AI2AO, ModuleStandIn> body)
+        {
+            Run(new string[0], body);
         }
 
         /// <summary>Connects to the module and waits until the three parameter reads and a poll round have come back.</summary>
