@@ -617,7 +617,6 @@ namespace MODBUS_Tool
             {
                 Console.WriteLine(err.Message);
                 SocketOneState = false;
-                ModbusSocketOne.Shutdown(SocketShutdown.Both);
                 ModbusSocketOne.Close();
                 if (ModbusSocketOne.Connected == false)
                 {

@@ -709,7 +709,6 @@ namespace MODBUS_Tool
             {
                 Console.WriteLine(ex.Message);
                 SocketOneState = false;
-                ModbusSocketOne.Shutdown(SocketShutdown.Both);
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
