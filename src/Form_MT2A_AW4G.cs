@@ -1068,6 +1068,7 @@ namespace MODBUS_Tool
                 {
                     SocketOneState = false;
 
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
 
                     mModbusReqReg.cntTime = 0;
@@ -1517,6 +1518,7 @@ namespace MODBUS_Tool
                 if (ModbusSocketOne.Connected)
                 {
                     SocketOneState = false;
+                    ModbusSocketOne.Shutdown(SocketShutdown.Both);
                     ModbusSocketOne.Close();
                     mModbusReqReg.cntTime = 0;
 
@@ -1689,9 +1691,9 @@ namespace MODBUS_Tool
             //从机地址
             xRestRegs[0] = Convert.ToInt16(textBox_Addr.Text);
 
-            // Register 1 carries the list index in bits 12–15, 1 in bits 8–11, and 0 for both
-            // lower nibbles. Selected index 3 gives 0x3100.
-            int iBalue = (ushort)ComoBox_setUartBaud.SelectedIndex; // baud
+            // Register 1 carries the module's baud code (getBuad_Type) in bits 12–15, 1 in bits
+            // 8–11, and 0 for both lower nibbles. 9600 gives 0x1100.
+            int iBalue = getBuad_Type(Convert.ToInt32(ComoBox_setUartBaud.Text)); // baud
             iBalue <<= 4;
             iBalue += 1;
             iBalue <<= 4; // cep
@@ -1747,7 +1749,7 @@ namespace MODBUS_Tool
                 //从机地址
                 xRestRegs[0] = Convert.ToInt16(textBox_Addr.Text);
 
-                int iBalue = (ushort)ComoBox_setUartBaud.SelectedIndex; // baud
+                int iBalue = getBuad_Type(Convert.ToInt32(ComoBox_setUartBaud.Text)); // baud
                 iBalue <<= 4;
                 iBalue += 1;
                 iBalue <<= 4; // cep
