@@ -926,9 +926,9 @@ namespace MODBUS_Tool
                 // Cleared before sending so the same request is not sent twice. The outbox holds
                 // one request, so a second button press before this tick replaces the first.
                 mUI_SendReqRegs.enable = false;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
+                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
                 vTimerOne.Enabled = true;
             }
             //闭环
@@ -941,10 +941,10 @@ namespace MODBUS_Tool
                 // for the timeout.
                 if (sReadParament > 0)
                 {
-                    ReadAllParamentRegs();
-                    sReadParament --;
                     mModbusReqReg.cntTime = 0;
                     sModbusCmdStep = 1;
+                    ReadAllParamentRegs();
+                    sReadParament --;
                     vTimerOne.Enabled = true;
                 }
                 else
@@ -983,8 +983,8 @@ namespace MODBUS_Tool
                         case 3:
                             if (mDeviceTypeReg.holdingRegNum > 0)
                             {
-                            ReadAllHolding();
                             sModbusCmdStep = 1;
+                            ReadAllHolding();
                             }
                             mModbusReqReg.cntTime = 0;
                             mModbusReqReg.step = 0;

@@ -990,10 +990,10 @@ namespace MODBUS_Tool
                 // Cleared before sending. A press between two ticks overwrites any earlier request
                 // that has not gone out yet.
                 mUI_SendReqRegs.enable = false;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
-
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
+                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+
                 vTimerOne.Enabled = true;
             }
             else
@@ -1004,10 +1004,10 @@ namespace MODBUS_Tool
                 // for its reply or the timeout like a button request.
                 if (sReadParament > 0)
                 {
-                    ReadAllParamentRegs();
-                    sReadParament--;
                     mModbusReqReg.cntTime = 0;
                     sModbusCmdStep = 1;
+                    ReadAllParamentRegs();
+                    sReadParament--;
                     vTimerOne.Enabled = true;
                 }
                 else

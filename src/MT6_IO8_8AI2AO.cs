@@ -1146,9 +1146,9 @@ namespace MODBUS_Tool
                 // during the send. It is turned on again afterwards.
                 vTimerOne.Enabled = false;
                 mUI_SendReqRegs.enable = false;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
+                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
                 vTimerOne.Enabled = true;
             }
             else
@@ -1157,10 +1157,10 @@ namespace MODBUS_Tool
                 if (sReadParament > 0)
                 {
 
-                    ReadAllParamentRegs();  //读取参数 读参数起始地址第一个寄存器地址
-                    sReadParament--;
                     mModbusReqReg.cntTime = 0;
                     sModbusCmdStep = 1;
+                    ReadAllParamentRegs();  //读取参数 读参数起始地址第一个寄存器地址
+                    sReadParament--;
                     vTimerOne.Enabled = true;
                 }
                 else
@@ -1200,8 +1200,8 @@ namespace MODBUS_Tool
                         case 3:
                             if (mDeviceTypeReg.holdingRegNum > 0)
                             {
-                                ReadAllHolding();
                                 sModbusCmdStep = 1;
+                                ReadAllHolding();
                             }
                             mModbusReqReg.cntTime = 0;
                             mModbusReqReg.step = 0;

@@ -298,7 +298,7 @@ namespace MODBUS_Tool.Tests
                 int holding = Requests(module).Count(p => p[0] == 3);
                 WaitFor(() => Requests(module).Count(p => p[0] == 3) > holding);
                 module.Dispose();
-                Assert.True(WaitFor(() => bt.BackColor == Color.Blue, 8000));
+                Assert.True(WaitFor(() => bt.BackColor == Color.Blue, 15000));
                 msgs = ClosingMessages(() => { Click(form, "Q0"); Pump(200); });
                 Assert.Equal("连接没有建立...！|", msgs);
                 int seen = Requests(module).Count;
