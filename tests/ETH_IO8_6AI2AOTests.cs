@@ -16,26 +16,13 @@ namespace MODBUS_Tool.Tests
         {
             using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", module.Port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, module.Port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red); });
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
                 try { job(form); }
                 finally { Click(form, "button_SetDeviceId"); }
             }
-        }
-
-        static List<byte[]> Sent(ModuleStandIn module)
-        {
-            lock (module) return module.Requests.ToList();
-        }
-
-        static bool Has(ModuleStandIn module, params byte[] pdu)
-        {
-            return Sent(module).Any(p => p.SequenceEqual(pdu));
         }
 
         /// <summary>Clicks a button that writes parameter param (function 41) and waits for the write and the re-read (function 40) after it; returns the messages shown.</summary>
@@ -68,10 +55,7 @@ namespace MODBUS_Tool.Tests
             using (ModuleStandIn module = new ModuleStandIn(0))
             using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", module.Port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, module.Port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); });
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
@@ -276,10 +260,7 @@ namespace MODBUS_Tool.Tests
                 port = gone.Port;
             using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(300); });
                 Assert.Equal("IP或者端口号错误...|", msgs);
                 Assert.Equal(Color.Blue, bt.BackColor);

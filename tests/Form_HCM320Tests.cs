@@ -13,11 +13,6 @@ namespace MODBUS_Tool.Tests
     {
         const string Ok = "参数设置成功！|";
 
-        static List<byte[]> Requests(ModuleStandIn module)
-        {
-            lock (module) return new List<byte[]>(module.Requests);
-        }
-
         static bool IsWrite(byte[] pdu)
         {
             return pdu[0] == 6 || pdu[0] == 16 || pdu[0] == 51;
@@ -26,16 +21,13 @@ namespace MODBUS_Tool.Tests
         /// <summary>The (parameter, value) pairs of the function-51 writes the stand-in received, in order.</summary>
         static List<Tuple<int, int>> ParamWrites(ModuleStandIn module)
         {
-            return Requests(module).Where(p => p[0] == 51)
+            return Sent(module).Where(p => p[0] == 51)
                 .Select(p => Tuple.Create((p[1] << 8) | p[2], (p[6] << 8) | p[7])).ToList();
         }
 
         static Button Connect(Form_HCM320 form, ModuleStandIn module)
         {
-            form.Show();
-            Type(form, "tp_IP1", "127.0.0.1");
-            Type(form, "tp_port1", module.Port.ToString());
-            Button bt = Ctl<Button>(form, "bt_startTCP1");
+            Button bt = TypeStandInAddress(form, module.Port);
             string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red); });
             Assert.Equal("", msgs);
             Assert.Equal(Color.Red, bt.BackColor);
@@ -50,9 +42,9 @@ namespace MODBUS_Tool.Tests
             {
                 foreach (Action step in steps)
                 {
-                    int before = Requests(module).Count;
+                    int before = Sent(module).Count;
                     step();
-                    Assert.True(WaitFor(() => Requests(module).Skip(before).Any(IsWrite), 3000));
+                    Assert.True(WaitFor(() => Sent(module).Skip(before).Any(IsWrite), 3000));
                     Pump(150);
                 }
                 Pump(300);
@@ -71,8 +63,8 @@ namespace MODBUS_Tool.Tests
             using (Form_HCM320 form = new Form_HCM320())
             {
                 Button bt = Connect(form, module);
-                Assert.True(WaitFor(() => Requests(module).Any(p => p[0] == 3)));
-                List<byte[]> reqs = Requests(module);
+                Assert.True(WaitFor(() => Sent(module).Any(p => p[0] == 3)));
+                List<byte[]> reqs = Sent(module);
                 Assert.Equal(new byte[] { 40, 0, 0, 0, 21 }, reqs[0]);
                 Assert.Equal(3, reqs.Count(p => p[0] == 40));
                 Assert.Contains(reqs, p => p.SequenceEqual(new byte[] { 4, 0, 0, 0, 16 }));
@@ -85,9 +77,9 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Color.Blue, bt.BackColor);
                 Assert.True(bt.Enabled);
                 Pump(100);
-                int seen = Requests(module).Count;
+                int seen = Sent(module).Count;
                 Pump(1100);
-                Assert.Equal(seen, Requests(module).Count);
+                Assert.Equal(seen, Sent(module).Count);
             }
         }
 
@@ -133,7 +125,7 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_zAQW02");
                 });
                 Assert.Equal(777, module.HoldingRegs[2]);
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 6, 0, 2, 0x03, 0x09 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 6, 0, 2, 0x03, 0x09 }));
                 Assert.True(WaitFor(() => Ctl<TextBox>(form, "textBox_zAQWR02").Text == "777"));
 
                 msgs += Steps(module, () =>
@@ -146,7 +138,7 @@ namespace MODBUS_Tool.Tests
                     Type(form, "textBox_zAQWlen", "4");
                     Click(form, "button_zAQWall");
                 });
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 16, 0, 0, 0, 4, 8, 0, 11, 0, 22, 0, 33, 0, 44 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 16, 0, 0, 0, 4, 8, 0, 11, 0, 22, 0, 33, 0, 44 }));
                 Assert.Equal(new ushort[] { 11, 22, 33, 44 }, module.HoldingRegs.Take(4).ToArray());
                 Assert.True(WaitFor(() => Ctl<TextBox>(form, "textBox_zAQWR03").Text == "44"));
                 Assert.Equal("11", Ctl<TextBox>(form, "textBox_zAQWR00").Text);
@@ -288,7 +280,7 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Repeat(Ok, 6), msgs);
                 Assert.Equal(7, module.GetParam(2));
                 Assert.Equal(0x5012, module.GetParam(3));
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 51, 0, 9, 0, 2, 4, 127, 0, 0, 1 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 51, 0, 9, 0, 2, 4, 127, 0, 0, 1 }));
                 Assert.Equal(new ushort[] { 0x7F00, 0x0001 }, new[] { module.GetParam(17), module.GetParam(18) });
                 Assert.Equal(new ushort[] { 0xFF00, 0 }, new[] { module.GetParam(19), module.GetParam(20) });
                 Assert.Equal(2001, module.GetParam(8));
@@ -387,7 +379,7 @@ namespace MODBUS_Tool.Tests
                     Pump(1100);
                 });
                 Assert.Equal("参数错误...|参数错误...|参数错误...|数据长度超出范围...！|参数错误...！|参数错误...！|", msgs);
-                Assert.DoesNotContain(Requests(module), IsWrite);
+                Assert.DoesNotContain(Sent(module), IsWrite);
 
                 // A time outside 200..10000 is sent as 200 rather than refused.
                 msgs = Steps(module, () =>
@@ -414,9 +406,7 @@ namespace MODBUS_Tool.Tests
                 string msgs = ClosingMessages(() => { Click(form, "button_zAQW00"); Pump(100); });
                 Assert.Equal("连接没有建立...！|", msgs);
 
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, port);
                 msgs = ClosingMessages(() => { bt.PerformClick(); Pump(100); });
                 Assert.Equal("IP或者端口号错误...|", msgs);
                 Assert.Equal(Color.Blue, bt.BackColor);

@@ -19,12 +19,9 @@ namespace MODBUS_Tool.Tests
             {
                 foreach (string p in presets)
                     module.Set(p);
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", module.Port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, module.Port);
                 bt.PerformClick();
-                Assert.True(WaitFor(() => bt.BackColor == Color.Red && Sent(module, 40, 1000) > 0));
+                Assert.True(WaitFor(() => bt.BackColor == Color.Red && SentCount(module, 40, 1000) > 0));
                 Pump(100);
                 body(form, module);
                 Click(form, "button_SetDeviceId");
@@ -32,9 +29,9 @@ namespace MODBUS_Tool.Tests
         }
 
         /// <summary>How many requests with function fc at address addr reached the module.</summary>
-        private static int Sent(ModuleStandIn m, int fc, int addr)
+        private static int SentCount(ModuleStandIn m, int fc, int addr)
         {
-            lock (m) return m.Requests.Count(r => r[0] == fc && ((r[1] << 8) | r[2]) == addr);
+            return Sent(m).Count(r => r[0] == fc && ((r[1] << 8) | r[2]) == addr);
         }
 
         private static string Text(Form f, string name)
@@ -85,10 +82,7 @@ namespace MODBUS_Tool.Tests
             using (ModuleStandIn module = new ModuleStandIn(0))
             using (Form_MT2A_AW4G form = new Form_MT2A_AW4G())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", module.Port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, module.Port);
                 string msgs = Messages(0, () => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red); });
                 Assert.Equal(Color.Red, bt.BackColor);
                 Assert.Equal("", msgs);
@@ -98,10 +92,9 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Color.Blue, bt.BackColor);
                 Assert.True(bt.Enabled);
                 Pump(150);
-                int n;
-                lock (module) n = module.Requests.Count;
+                int n = Sent(module).Count;
                 Pump(300);
-                lock (module) Assert.Equal(n, module.Requests.Count);
+                Assert.Equal(n, Sent(module).Count);
                 Assert.Equal("连接没有建立...！|", Messages(1, () => Click(form, "btKEY_readPara")));
 
                 // The start button connects again and, clicked while connected, disconnects.
@@ -157,7 +150,7 @@ namespace MODBUS_Tool.Tests
                 m.HoldingRegs[1000] = 9;
                 Click(form, "btKEY_readPara");
                 Assert.True(WaitFor(() => Text(form, "textBox_Addr") == "9"));
-                lock (m) Assert.Contains(m.Requests, r => r[0] == 40 && r[2] == 0xE8 && r[4] == 80);
+                Assert.Contains(Sent(m), r => r[0] == 40 && r[2] == 0xE8 && r[4] == 80);
             }, "hold:1000=7", "hold:1001=0x2011", "hold:1002=0x0102", "hold:1003=1", "hold:1011=7", "hold:1012=128",
                "hold:1013=10", "hold:1014=1", "hold:1015=0x86A0", "hold:1037=500", "hold:1053=2000", "hold:1064=1",
                "hold:1078=0x0203", "hold:1080=0x7F00", "hold:1081=1", "hold:1082=0xFF00", "hold:1084=0x7F00", "hold:1085=1");
@@ -173,12 +166,12 @@ namespace MODBUS_Tool.Tests
                 Assert.True(WaitFor(() => baud.SelectedIndex == 5)); // 38400
                 Type(form, "textBox_Addr", "5");
                 baud.SelectedIndex = 3; // 9600
-                int reads = Sent(m, 40, 1000);
+                int reads = SentCount(m, 40, 1000);
                 string msgs = Messages(1, () => Click(form, "button_setBUADP"));
                 Assert.Equal("参数设置成功，断电重新启动！|", msgs);
                 Assert.Equal(new ushort[] { 5, 0x1100 }, m.HoldingRegs.Skip(1000).Take(2));
                 Assert.Equal(new ushort[] { 15, 64, 8 }, m.HoldingRegs.Skip(1011).Take(3));
-                Assert.True(WaitFor(() => Sent(m, 40, 1000) > reads + 1));
+                Assert.True(WaitFor(() => SentCount(m, 40, 1000) > reads + 1));
                 Pump(200);
                 Assert.Equal(3, baud.SelectedIndex);
 
@@ -320,7 +313,7 @@ namespace MODBUS_Tool.Tests
                     Assert.Equal("全输入正确的砝码重量...|", Messages(1, () => Click(form, "btKEY_CH3_BD")));
                 }
                 Pump(100);
-                Assert.Equal(0, Sent(m, 16, 1046) + Sent(m, 16, 1052));
+                Assert.Equal(0, SentCount(m, 16, 1046) + SentCount(m, 16, 1052));
 
                 Type(form, "textBox_FAMA", "10000000.00");
                 Messages(1, () => Click(form, "btKEY_CH0_BD"));
@@ -348,7 +341,7 @@ namespace MODBUS_Tool.Tests
                 Type(form, "textBox_SUBIP", "255.255.255.256");
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button2")));
                 Pump(150);
-                lock (m) Assert.DoesNotContain(m.Requests, r => r[0] == 16 || r[0] == 51);
+                Assert.DoesNotContain(Sent(m), r => r[0] == 16 || r[0] == 51);
             });
         }
     }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
@@ -13,10 +14,7 @@ namespace MODBUS_Tool.Tests
         /// <summary>Shows the window, types the stand-in's address and presses 启动MODBUS TCP; waits for red and the settings read-back.</summary>
         private static void Connect(MT2_4DI8DO form, ModuleStandIn module)
         {
-            form.Show();
-            Type(form, "tp_IP1", "127.0.0.1");
-            Type(form, "tp_port1", module.Port.ToString());
-            Button bt = Ctl<Button>(form, "bt_startTCP1");
+            Button bt = TypeStandInAddress(form, module.Port);
             string msgs = ClosingMessages(() =>
             {
                 bt.PerformClick();
@@ -38,28 +36,21 @@ namespace MODBUS_Tool.Tests
         /// <summary>Requests the stand-in has logged so far, with the given function code.</summary>
         private static byte[][] Requests(ModuleStandIn module, byte fc)
         {
-            lock (module) return module.Requests.Where(r => r[0] == fc).ToArray();
-        }
-
-        private static int RequestCount(ModuleStandIn module)
-        {
-            lock (module) return module.Requests.Count;
+            return Sent(module).Where(r => r[0] == fc).ToArray();
         }
 
         /// <summary>Presses a settings button, closes "参数设置成功！", and waits for the re-read (function 40) after the write (function 51).</summary>
         private static string PressSetting(MT2_4DI8DO form, ModuleStandIn module, string button)
         {
-            int before = RequestCount(module);
+            int before = Sent(module).Count;
             return ClosingMessages(() =>
             {
                 Click(form, button);
                 WaitFor(() =>
                 {
-                    lock (module)
-                    {
-                        int w = module.Requests.FindIndex(before, r => r[0] == 51);
-                        return w >= 0 && module.Requests.FindIndex(w, r => r[0] == 40) >= 0;
-                    }
+                    List<byte[]> sent = Sent(module);
+                    int w = sent.FindIndex(before, r => r[0] == 51);
+                    return w >= 0 && sent.FindIndex(w, r => r[0] == 40) >= 0;
                 });
                 Pump(300);
             });
@@ -79,9 +70,9 @@ namespace MODBUS_Tool.Tests
                 bt.PerformClick();
                 Assert.Equal(Color.Blue, bt.BackColor);
                 Pump(300);
-                int count = RequestCount(module);
+                int count = Sent(module).Count;
                 Pump(300);
-                Assert.Equal(count, RequestCount(module));
+                Assert.Equal(count, Sent(module).Count);
                 Assert.Equal(Color.Blue, bt.BackColor);
 
                 Connect(form, module);
@@ -89,9 +80,9 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Color.Blue, bt.BackColor);
                 Assert.True(bt.Enabled);
                 Pump(300);
-                count = RequestCount(module);
+                count = Sent(module).Count;
                 Pump(300);
-                Assert.Equal(count, RequestCount(module));
+                Assert.Equal(count, Sent(module).Count);
 
                 string msgs = ClosingMessages(() => { Click(form, "button_setADDR"); Pump(200); });
                 Assert.Equal("连接没有建立...！|", msgs);
@@ -318,10 +309,7 @@ namespace MODBUS_Tool.Tests
                 port = gone.Port;
             using (MT2_4DI8DO form = new MT2_4DI8DO())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(200); });
                 Assert.Equal("IP或者端口号错误...|", msgs);
                 Assert.True(bt.Enabled);

@@ -17,10 +17,7 @@ namespace MODBUS_Tool.Tests
             using (ModuleStandIn module = new ModuleStandIn(0))
             using (MT6_IO8_8AI2AO form = new MT6_IO8_8AI2AO())
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", module.Port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, module.Port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red); });
                 Assert.Equal(Color.Red, bt.BackColor);
                 Assert.Equal("", msgs);
@@ -41,14 +38,14 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Color.Blue, bt.BackColor);
                 Assert.True(bt.Enabled);
                 Pump(100);
-                int seen = Requests(module).Count;
+                int seen = Sent(module).Count;
                 Pump(400);
-                Assert.Equal(seen, Requests(module).Count);
+                Assert.Equal(seen, Sent(module).Count);
                 // The next click on the start button connects again.
                 string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red); });
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
-                Assert.True(WaitFor(() => Requests(module).Count > seen + 3));
+                Assert.True(WaitFor(() => Sent(module).Count > seen + 3));
             });
         }
 
@@ -85,7 +82,7 @@ namespace MODBUS_Tool.Tests
                 q0.PerformClick();
                 Assert.True(WaitFor(() => q0.BackColor == Color.LightGreen));
                 Assert.True(module.Coils[0]);
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 5, 0, 0, 0xFF, 0 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 5, 0, 0, 0xFF, 0 }));
 
                 Click(form, "All_OutPut");
                 Assert.True(WaitFor(() => q5.BackColor == Color.LightGreen));
@@ -97,8 +94,8 @@ namespace MODBUS_Tool.Tests
                 Click(form, "All_close");
                 Assert.True(WaitFor(() => q5.BackColor == SystemColors.ButtonFace));
                 Assert.False(Enumerable.Range(0, 8).Any(i => module.Coils[i]));
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0xFF }));
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0xFF }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 15, 0, 0, 0, 8, 1, 0 }));
             });
         }
 
@@ -123,7 +120,7 @@ namespace MODBUS_Tool.Tests
                 Click(form, "button_zAQWall");
                 Assert.True(WaitFor(() => r00.Text == "111" && r01.Text == "222"));
                 Assert.Equal(222, module.HoldingRegs[1]);
-                Assert.Contains(Requests(module), p => p.SequenceEqual(new byte[] { 16, 0, 0, 0, 2, 4, 0, 111, 0, 222 }));
+                Assert.Contains(Sent(module), p => p.SequenceEqual(new byte[] { 16, 0, 0, 0, 2, 4, 0, 111, 0, 222 }));
             });
         }
 
@@ -197,7 +194,7 @@ namespace MODBUS_Tool.Tests
             Run((form, module) =>
             {
                 Connect(form, module);
-                int reads = Requests(module).Count(p => p[0] == 40);
+                int reads = Sent(module).Count(p => p[0] == 40);
                 string msgs = ClosingMessages(() =>
                 {
                     Type(form, "textBox_Addr", "9");
@@ -218,7 +215,7 @@ namespace MODBUS_Tool.Tests
                 });
                 Assert.Equal(string.Concat(Enumerable.Repeat("参数设置成功！|", 6)), msgs);
                 Assert.Equal(new[] { "2=0009", "3=5021", "9=7F000001", "17=7F000001", "19=FF000000", "8=03E9" }, ParamWrites(module));
-                Assert.True(Requests(module).Count(p => p[0] == 40) >= reads + 6 * 3);
+                Assert.True(Sent(module).Count(p => p[0] == 40) >= reads + 6 * 3);
                 Assert.Equal("9", Ctl<TextBox>(form, "textBox_Addr").Text);
                 Assert.Equal("255.0.0.0", Ctl<TextBox>(form, "textBox_SUBIP").Text);
                 Assert.Equal("500", Ctl<TextBox>(form, "textBox_BusErrTime").Text);
@@ -271,7 +268,7 @@ namespace MODBUS_Tool.Tests
                     Pump(300);
                 });
                 Assert.Equal("参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
-                Assert.DoesNotContain(Requests(module), p => p[0] == 51 || p[0] == 16);
+                Assert.DoesNotContain(Sent(module), p => p[0] == 51 || p[0] == 16);
             });
         }
 
@@ -283,10 +280,7 @@ namespace MODBUS_Tool.Tests
             gone.Dispose();
             Run((form, module) =>
             {
-                form.Show();
-                Type(form, "tp_IP1", "127.0.0.1");
-                Type(form, "tp_port1", port.ToString());
-                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Button bt = TypeStandInAddress(form, port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(200); });
                 Assert.Equal("IP或者端口号错误...|", msgs);
                 Assert.True(bt.Enabled);
@@ -295,15 +289,15 @@ namespace MODBUS_Tool.Tests
                 // The module goes away while connected (after a poll round, so the read that still goes out
                 // is not the one the timer waits on): the next failed send turns the button blue and polling stops.
                 Connect(form, module);
-                int holding = Requests(module).Count(p => p[0] == 3);
-                WaitFor(() => Requests(module).Count(p => p[0] == 3) > holding);
+                int holding = Sent(module).Count(p => p[0] == 3);
+                WaitFor(() => Sent(module).Count(p => p[0] == 3) > holding);
                 module.Dispose();
                 Assert.True(WaitFor(() => bt.BackColor == Color.Blue, 15000));
                 msgs = ClosingMessages(() => { Click(form, "Q0"); Pump(200); });
                 Assert.Equal("连接没有建立...！|", msgs);
-                int seen = Requests(module).Count;
+                int seen = Sent(module).Count;
                 Pump(300);
-                Assert.Equal(seen, Requests(module).Count);
+                Assert.Equal(seen, Sent(module).Count);
             });
         }
 
@@ -336,40 +330,32 @@ namespace MODBUS_Tool.Tests
         /// <summary>Connects to the module and waits until the three parameter reads and a poll round have come back.</summary>
         private static Button Connect(MT6_IO8_8AI2AO form, ModuleStandIn module)
         {
-            form.Show();
-            Type(form, "tp_IP1", "127.0.0.1");
-            Type(form, "tp_port1", module.Port.ToString());
-            Button bt = Ctl<Button>(form, "bt_startTCP1");
+            Button bt = TypeStandInAddress(form, module.Port);
             string msgs = ClosingMessages(() =>
             {
                 bt.PerformClick();
-                WaitFor(() => bt.BackColor == Color.Red && Requests(module).Count(p => p[0] == 3) > 0);
+                WaitFor(() => bt.BackColor == Color.Red && Sent(module).Count(p => p[0] == 3) > 0);
                 Pump(100);
             });
             Assert.Equal("", msgs);
             Assert.Equal(Color.Red, bt.BackColor);
-            Assert.True(Requests(module).Count(p => p[0] == 40) >= 3);
+            Assert.True(Sent(module).Count(p => p[0] == 40) >= 3);
             return bt;
         }
 
         /// <summary>Clicks a parameter button and waits until its write and the three reads after it reached the module.</summary>
         private static void Write(MT6_IO8_8AI2AO form, ModuleStandIn module, string button)
         {
-            int writes = Requests(module).Count(p => p[0] == 51);
-            int reads = Requests(module).Count(p => p[0] == 40);
+            int writes = Sent(module).Count(p => p[0] == 51);
+            int reads = Sent(module).Count(p => p[0] == 40);
             Click(form, button);
-            WaitFor(() => Requests(module).Count(p => p[0] == 51) > writes && Requests(module).Count(p => p[0] == 40) >= reads + 3);
-        }
-
-        private static List<byte[]> Requests(ModuleStandIn module)
-        {
-            lock (module) return module.Requests.ToList();
+            WaitFor(() => Sent(module).Count(p => p[0] == 51) > writes && Sent(module).Count(p => p[0] == 40) >= reads + 3);
         }
 
         /// <summary>Each function 51 request as "address=data in hex".</summary>
         private static string[] ParamWrites(ModuleStandIn module)
         {
-            return Requests(module).Where(p => p[0] == 51)
+            return Sent(module).Where(p => p[0] == 51)
                 .Select(p => ((p[1] << 8) | p[2]) + "=" + BitConverter.ToString(p, 6).Replace("-", "")).ToArray();
         }
     }

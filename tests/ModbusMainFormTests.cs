@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.Linq;
 using System.Net;
@@ -48,11 +49,6 @@ namespace MODBUS_Tool.Tests
             Type(child, "tp_IP1", ip);
             Type(child, "tp_port1", port.ToString());
             return ClosingMessages(() => { Click(child, "MODBUS_link_button"); WaitFor(until, ms); });
-        }
-
-        private static bool Asked(ModuleStandIn module, params byte[] pdu)
-        {
-            lock (module) return module.Requests.Any(r => r.SequenceEqual(pdu));
         }
 
         [Fact]
@@ -159,10 +155,10 @@ namespace MODBUS_Tool.Tests
                     Assert.Equal("0", ai[7].Text);
                     Assert.Equal("300", ao[1].Text);
                     // FC1 DO, FC2 DI, FC3 AO, FC4 AI from address 0 with the main window's counts 8/8/2/8
-                    Assert.True(Asked(module, 1, 0, 0, 0, 8));
-                    Assert.True(Asked(module, 2, 0, 0, 0, 8));
-                    Assert.True(Asked(module, 3, 0, 0, 0, 2));
-                    Assert.True(Asked(module, 4, 0, 0, 0, 8));
+                    Assert.True(Has(module, 1, 0, 0, 0, 8));
+                    Assert.True(Has(module, 2, 0, 0, 0, 8));
+                    Assert.True(Has(module, 3, 0, 0, 0, 2));
+                    Assert.True(Has(module, 4, 0, 0, 0, 8));
                 }
                 finally { main.Close(); }
             }
@@ -187,7 +183,7 @@ namespace MODBUS_Tool.Tests
                     q[0].PerformClick();
                     Assert.True(WaitFor(() => q[0].BackColor == Color.Red));
                     Assert.True(module.Coils[0]);
-                    Assert.True(Asked(module, 5, 0, 0, 0xFF, 0x00));
+                    Assert.True(Has(module, 5, 0, 0, 0xFF, 0x00));
                     q[0].PerformClick();
                     Assert.True(WaitFor(() => q[0].BackColor == Color.Blue));
                     Assert.False(module.Coils[0]);
@@ -200,7 +196,7 @@ namespace MODBUS_Tool.Tests
                     typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
                         .Invoke(ao0, new object[] { new KeyPressEventArgs('\r') });
                     Assert.True(WaitFor(() => module.HoldingRegs[0] == 1234));
-                    Assert.True(Asked(module, 6, 0, 0, 0x04, 0xD2));
+                    Assert.True(Has(module, 6, 0, 0, 0x04, 0xD2));
                     module.HoldingRegs[0] = 1235;
                     Assert.True(WaitFor(() => ao0.Text == "1235"));
                 }
@@ -224,7 +220,7 @@ namespace MODBUS_Tool.Tests
                     string msgs = Link(child, "", module.Port, () => false, 300);
                     Assert.Equal("请配置参数...|", msgs);
                     Pump(600);
-                    lock (module) Assert.Empty(module.Requests);
+                    Assert.Empty(Sent(module));
                     // no test panel was sent (100): the row's layout stays
                     Assert.Equal(5, Ctl<GroupBox>(child, "groupBox_MDoutput").Controls.Count);
                 }
@@ -283,12 +279,10 @@ namespace MODBUS_Tool.Tests
                     Assert.Equal(3, Ctl<GroupBox>(child, "groupBox_MDoutput").Controls.Count);
                     Assert.Equal(0, Ctl<GroupBox>(child, "groupBox_IO03").Controls.Count);
                     Assert.Equal(0, Ctl<GroupBox>(child, "groupBox_IO04").Controls.Count);
-                    lock (module)
-                    {
-                        Assert.Equal(new byte[] { 1, 2 }, module.Requests.Select(r => r[0]).Distinct().OrderBy(b => b));
-                        Assert.True(module.Requests.Count >= 3);
-                    }
-                    Assert.True(Asked(module, 1, 0, 0, 0, 3));
+                    List<byte[]> sent = Sent(module);
+                    Assert.Equal(new byte[] { 1, 2 }, sent.Select(r => r[0]).Distinct().OrderBy(b => b));
+                    Assert.True(sent.Count >= 3);
+                    Assert.True(Has(module, 1, 0, 0, 0, 3));
                 }
                 finally { main.Close(); }
             }

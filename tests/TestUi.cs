@@ -1,7 +1,10 @@
 using System;
+using System.Collections.Generic;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
+using DeviceStandIn;
 
 namespace MODBUS_Tool.Tests
 {
@@ -22,6 +25,27 @@ namespace MODBUS_Tool.Tests
         public static void Click(object form, string name)
         {
             Ctl<Button>(form, name).PerformClick();
+        }
+
+        /// <summary>Shows a module window and types the stand-in's address (127.0.0.1 and port) into its TCP box; returns its bt_startTCP1.</summary>
+        public static Button TypeStandInAddress(Form form, int port)
+        {
+            form.Show();
+            Type(form, "tp_IP1", "127.0.0.1");
+            Type(form, "tp_port1", port.ToString());
+            return Ctl<Button>(form, "bt_startTCP1");
+        }
+
+        /// <summary>The requests the stand-in has received so far (a copy, taken under its lock).</summary>
+        public static List<byte[]> Sent(ModuleStandIn module)
+        {
+            lock (module) return module.Requests.ToList();
+        }
+
+        /// <summary>Whether the stand-in has received this request PDU.</summary>
+        public static bool Has(ModuleStandIn module, params byte[] pdu)
+        {
+            return Sent(module).Any(p => p.SequenceEqual(pdu));
         }
 
         /// <summary>Pumps messages until cond holds or ms pass; returns cond.</summary>
