@@ -146,9 +146,12 @@ namespace DeviceStandIn
                     byte[] pdu = new byte[Math.Max(len - 1, 0)];
                     if (!ReadExact(client, pdu, 0, pdu.Length)) break;
                     Console.WriteLine("RX " + Hex(head) + Hex(pdu));
-                    lock (this) Requests.Add(pdu);
                     byte[] answer;
-                    lock (this) answer = Answer(pdu);
+                    lock (this)
+                    {
+                        Requests.Add(pdu);
+                        answer = Answer(pdu);
+                    }
                     byte[] frame = new byte[7 + answer.Length];
                     Array.Copy(head, frame, 4);
                     frame[4] = (byte)((answer.Length + 1) >> 8);
