@@ -575,8 +575,8 @@ namespace MODBUS_Tool
             /*******Channel Mode Set *******/
             ushort tempChannel;
             // Channel modes are packed two bits per channel, channel 0 in bits 0–1 and channel 7
-            // in bits 14–15. Any nonzero field selects combo index 1, so a field of 2 shows as
-            // 0~20ma. Example: 0x0004 gives channel 0 voltage and channel 1 current.
+            // in bits 14–15. A field of 2 selects 4~20ma (combo index 2), any other nonzero field
+            // 0~20ma. Example: 0x0004 gives channel 0 voltage and channel 1 4~20ma.
             tempChannel = (ushort)sParamentRegs[C_POS_CAN_LVCOUNT];
             if ((tempChannel & 0x03) == 0)
             {
@@ -585,7 +585,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH1.SelectedIndex = 1;
+                cbBOX_CH1.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[0] = 1;
             }
 
@@ -597,7 +597,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH2.SelectedIndex = 1;
+                cbBOX_CH2.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[1] = 1;
             }
 
@@ -609,7 +609,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH3.SelectedIndex = 1;
+                cbBOX_CH3.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[2] = 1;
             }
 
@@ -621,7 +621,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH4.SelectedIndex = 1;
+                cbBOX_CH4.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[3] = 1;
             }
 
@@ -633,7 +633,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH5.SelectedIndex = 1;
+                cbBOX_CH5.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[4] = 1;
             }
 
@@ -645,7 +645,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH6.SelectedIndex = 1;
+                cbBOX_CH6.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[5] = 1;
             }
 
@@ -657,7 +657,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH7.SelectedIndex = 1;
+                cbBOX_CH7.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[6] = 1;
             }
 
@@ -670,7 +670,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                cbBOX_CH8.SelectedIndex = 1;
+                cbBOX_CH8.SelectedIndex = (tempChannel & 0x03) == 2 ? 2 : 1;
                 sAD_Type[7] = 1;
             }
             /*******Uart Config *******/
@@ -1681,9 +1681,8 @@ namespace MODBUS_Tool
         private void buttonAIW0_Zero_Click(object sender, EventArgs e)
         {
             // Calibration writes go to config register 0. The high byte is the channel index
-            // (0–7). In the low byte, 0x00 is zero for voltage, and 0x40 is zero when the channel
-            // combo is at index 1 exactly (index 2 still sends 0x00). 0xFF is the 10V point and
-            // 0x80 the 20mA point.
+            // (0–7). In the low byte, 0x00 is zero for voltage, and 0x40 is zero for current (combo
+            // index 1 or 2). 0xFF is the 10V point and 0x80 the 20mA point.
             if (!SocketOneState)
             {
                 MessageBox.Show("连接没有建立...！", "错误提示：");
@@ -1691,7 +1690,7 @@ namespace MODBUS_Tool
             }
             int sCfgVal = 0;
 
-            if (cbBOX_CH1.SelectedIndex == 1)
+            if (cbBOX_CH1.SelectedIndex == 1 || cbBOX_CH1.SelectedIndex == 2)
             {
                 sCfgVal = 0x40;
             }
@@ -1712,7 +1711,7 @@ namespace MODBUS_Tool
             }
             int sCfgVal = 0x100;
 
-            if (cbBOX_CH2.SelectedIndex == 1)
+            if (cbBOX_CH2.SelectedIndex == 1 || cbBOX_CH2.SelectedIndex == 2)
             {
                 sCfgVal = 0x140;
             }
@@ -1730,7 +1729,7 @@ namespace MODBUS_Tool
             }
             int sCfgVal = 0x200;
 
-            if (cbBOX_CH3.SelectedIndex == 1)
+            if (cbBOX_CH3.SelectedIndex == 1 || cbBOX_CH3.SelectedIndex == 2)
             {
                 sCfgVal = 0x240;
             }
@@ -1748,7 +1747,7 @@ namespace MODBUS_Tool
             }
             int sCfgVal = 0x300;
 
-            if (cbBOX_CH4.SelectedIndex == 1)
+            if (cbBOX_CH4.SelectedIndex == 1 || cbBOX_CH4.SelectedIndex == 2)
             {
                 sCfgVal = 0x340;
             }
@@ -1766,7 +1765,7 @@ namespace MODBUS_Tool
             }
             int sCfgVal = 0x400;
 
-            if (cbBOX_CH5.SelectedIndex == 1)
+            if (cbBOX_CH5.SelectedIndex == 1 || cbBOX_CH5.SelectedIndex == 2)
             {
                 sCfgVal = 0x440;
             }
@@ -1783,7 +1782,7 @@ namespace MODBUS_Tool
                 return;
             }
             int sCfgVal = 0x500;
-            if (cbBOX_CH6.SelectedIndex == 1)
+            if (cbBOX_CH6.SelectedIndex == 1 || cbBOX_CH6.SelectedIndex == 2)
             {
                 sCfgVal = 0x540;
             }
@@ -1800,7 +1799,7 @@ namespace MODBUS_Tool
                 return;
             }
             int sCfgVal = 0x600;
-            if (cbBOX_CH7.SelectedIndex == 1)
+            if (cbBOX_CH7.SelectedIndex == 1 || cbBOX_CH7.SelectedIndex == 2)
             {
                 sCfgVal = 0x640;
             }
@@ -1817,7 +1816,7 @@ namespace MODBUS_Tool
                 return;
             }
             int sCfgVal = 0x700;
-            if (cbBOX_CH8.SelectedIndex == 1)
+            if (cbBOX_CH8.SelectedIndex == 1 || cbBOX_CH8.SelectedIndex == 2)
             {
                 sCfgVal = 0x740;
             }

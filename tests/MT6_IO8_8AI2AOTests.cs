@@ -153,7 +153,7 @@ namespace MODBUS_Tool.Tests
                 Connect(form, module);
                 string msgs = ClosingMessages(() =>
                 {
-                    Ctl<ComboBox>(form, "cbBOX_CH2").SelectedIndex = 1;
+                    Ctl<ComboBox>(form, "cbBOX_CH2").SelectedIndex = 2;
                     Write(form, module, "buttonAIW1_Zero");
                     Write(form, module, "buttonAIW0_Zero");
                     Write(form, module, "buttonAIW2_Full");
@@ -226,12 +226,12 @@ namespace MODBUS_Tool.Tests
         [Fact]
         public void ParameterReadBackFillsTheSettings()
         {
-            Run(new[] { "param:1=0x8004", "param:2=7", "param:3=0x3012", "param:5=0x0102", "param:6=960", "param:8=1000",
+            Run(new[] { "param:1=0x8034", "param:2=7", "param:3=0x3012", "param:5=0x0102", "param:6=960", "param:8=1000",
                     "param:9=0x7F00", "param:10=0x0001", "param:17=0x7F00", "param:18=0x00FE", "param:19=0xFF00", "param:20=0" }, (form, module) =>
             {
                 Connect(form, module);
                 Assert.Equal("7", Ctl<TextBox>(form, "textBox_Addr").Text);
-                Assert.Equal(new[] { 0, 1, 0, 0, 0, 0, 0, 1 },
+                Assert.Equal(new[] { 0, 1, 1, 0, 0, 0, 0, 2 },
                     Enumerable.Range(1, 8).Select(i => Ctl<ComboBox>(form, "cbBOX_CH" + i).SelectedIndex).ToArray());
                 Assert.Equal("9600", Ctl<ComboBox>(form, "ComoBox_setUartBaud").Text);
                 Assert.Equal("1.5", Ctl<ComboBox>(form, "setUartStopNumCb").Text);
