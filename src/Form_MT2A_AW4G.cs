@@ -1675,8 +1675,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Writes the first 14 parameter registers, 1000 to 1013, in one request. Entries not set
-        /// here go out as 0, including indexes 3 to 10, which parament_UI_set reads as the
-        /// per-channel QPY/QPN state.
+        /// here go out as last read into sParamentRegs, so indexes 3 to 10, which parament_UI_set
+        /// reads as the per-channel QPY/QPN state, stay as they are.
         /// </summary>
         private void button_setBUADP_Click(object sender, EventArgs e)
         {
@@ -1686,7 +1686,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            short[] xRestRegs = new short[14];
+            short[] xRestRegs = (short[])sParamentRegs.Clone();
 
             //从机地址
             xRestRegs[0] = Convert.ToInt16(textBox_Addr.Text);
@@ -1744,7 +1744,7 @@ namespace MODBUS_Tool
             }
             else
             {
-                short[] xRestRegs = new short[14];
+                short[] xRestRegs = (short[])sParamentRegs.Clone();
 
                 //从机地址
                 xRestRegs[0] = Convert.ToInt16(textBox_Addr.Text);
@@ -2089,9 +2089,9 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Called by Form_SetPara with the entered text; mParaSetFlag, set when the dialog opened,
-        /// picks the channel. Non-numeric text makes Convert.ToInt32 throw. A negative value wraps
-        /// through the UInt32 cast, so −1 is sent as 4294967295.
+        /// Called by Form_SetPara with the entered text; mParaSetFlag, set to the dialog's channel
+        /// just before, picks the channel. Non-numeric text makes Convert.ToInt32 throw. A negative
+        /// value wraps through the UInt32 cast, so −1 is sent as 4294967295.
         /// </summary>
         private void callback_FromSetPara(string cmd, string msg)
         {
@@ -2125,8 +2125,8 @@ namespace MODBUS_Tool
 
 
         /// <summary>
-        /// The dialog is modeless and mParaSetFlag is one field, so with two dialogs open both
-        /// write to the channel opened last.
+        /// The dialog is modeless and mParaSetFlag is one field, so each dialog sets it to its own
+        /// channel right before its callback runs.
         /// </summary>
         private void userSet_ZeroCmd(UInt32 xCh)
         {
@@ -2139,7 +2139,7 @@ namespace MODBUS_Tool
             mParaSetFlag = (int)xCh;
             Form_SetPara frm = new Form_SetPara();
             frm.Show();
-            frm.FormSetPara_EventCallback += new Form_SetPara.FormSetPara_EventHandler(callback_FromSetPara);
+            frm.FormSetPara_EventCallback += (cmd, msg) => { mParaSetFlag = (int)xCh; callback_FromSetPara(cmd, msg); };
 
 
             frm.ShowInTaskbar = false;
@@ -2205,8 +2205,8 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// As with userSet_ZeroCmd, mParaFullFlag is shared, so the last dialog opened decides the
-        /// channel for all of them.
+        /// As with userSet_ZeroCmd, mParaFullFlag is shared, so each dialog sets it to its own
+        /// channel right before its callback runs.
         /// </summary>
         private void userCmd_FM_Set(int xAddr)
         {
@@ -2219,7 +2219,7 @@ namespace MODBUS_Tool
             mParaFullFlag = (int)xAddr;
             Form_FullSet frm = new Form_FullSet();
             frm.Show();
-            frm.FormFullPara_EventCallback += new Form_FullSet.FormFullPara_EventHandler(callback_FromFullPara);
+            frm.FormFullPara_EventCallback += (cmd, msg) => { mParaFullFlag = xAddr; callback_FromFullPara(cmd, msg); };
 
 
             frm.ShowInTaskbar = false;

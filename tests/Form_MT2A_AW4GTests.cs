@@ -171,15 +171,17 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("参数设置成功，断电重新启动！|", msgs);
                 Assert.Equal(new ushort[] { 5, 0x1100 }, m.HoldingRegs.Skip(1000).Take(2));
                 Assert.Equal(new ushort[] { 15, 64, 8 }, m.HoldingRegs.Skip(1011).Take(3));
+                Assert.Equal(new ushort[] { 1, 1, 0, 0 }, m.HoldingRegs.Skip(1003).Take(4)); // tares kept
                 Assert.True(WaitFor(() => SentCount(m, 40, 1000) > reads + 1));
                 Pump(200);
                 Assert.Equal(3, baud.SelectedIndex);
+                Assert.Equal(Color.Red, Ctl<Button>(form, "btKEY_CH1_QPY").BackColor);
 
                 baud.SelectedIndex = 7; // 115200
                 msgs = Messages(1, () => Click(form, "button_setADDR"));
                 Assert.Equal("参数设置成功，断电重新启动！|", msgs);
                 Assert.Equal(0x7100, m.HoldingRegs[1001]);
-            }, "hold:1000=1", "hold:1001=0x3000", "hold:1011=15", "hold:1012=64", "hold:1013=8");
+            }, "hold:1000=1", "hold:1001=0x3000", "hold:1003=1", "hold:1004=1", "hold:1011=15", "hold:1012=64", "hold:1013=8");
         }
 
         [Fact]
@@ -279,6 +281,32 @@ namespace MODBUS_Tool.Tests
                         Assert.True(WaitFor(() => Text(form, "textBox_AI0" + n + "E") == "125"), "span " + n);
                     }
                 }
+            });
+        }
+
+        [Fact]
+        public void TwoDialogsOpenEachWritesItsOwnChannel()
+        {
+            Connected((form, m) =>
+            {
+                Click(form, "btKEY_CH0_MH");
+                Click(form, "btKEY_CH3_MH");
+                Form_SetPara zero0 = Application.OpenForms.OfType<Form_SetPara>().First();
+                Type(zero0, "textBox_ZeroValue", "1600");
+                Click(zero0, "btKEY_WritePara");
+                Assert.True(WaitFor(() => m.HoldingRegs[1063] == 1600));
+                Assert.Equal(0, m.HoldingRegs[1069]);
+
+                Click(form, "button_MF_00");
+                Click(form, "button_MF_03");
+                Form_FullSet span0 = Application.OpenForms.OfType<Form_FullSet>().First();
+                Type(span0, "textBox_FAMA", "12.5");
+                Type(span0, "textBox_FAMAValue", "9000");
+                Click(span0, "btKEY_WritePara");
+                Assert.True(WaitFor(() => m.HoldingRegs[1049] == 9000));
+                Assert.Equal(0, m.HoldingRegs[1055]);
+                foreach (Form dlg in Application.OpenForms.OfType<Form>().Where(f => f is Form_SetPara || f is Form_FullSet).ToList())
+                    dlg.Dispose();
             });
         }
 
