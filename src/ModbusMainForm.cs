@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -98,10 +99,10 @@ namespace MODBUS_Tool
         private _DeviceTypeReg mDeviceTypeReg = new _DeviceTypeReg();
         private _ModbusReqReg mModbusReqReg = new _ModbusReqReg();
         /// <summary>
-        /// A write from the test panel waiting for the next timer tick; it goes out before the next
-        /// read.
+        /// Writes from the test panel waiting, in the order made; each timer tick sends the oldest
+        /// before the next read.
         /// </summary>
-        private byte[] sWriteReqBuf = null;
+        private ConcurrentQueue<byte[]> sWriteReqQueue = new ConcurrentQueue<byte[]>();
 
         private void ModbusMainForm_Load(object sender, EventArgs e)
         {
@@ -252,7 +253,7 @@ namespace MODBUS_Tool
             data.intMFormCmd = 100;
             sendMsgToChildForm(data);
 
-            sWriteReqBuf = null;
+            sWriteReqQueue = new ConcurrentQueue<byte[]>();
             mModbusReqReg.state = "IDLE";
             mModbusReqReg.step = 0;
             mModbusReqReg.cntTime = 0;
@@ -282,7 +283,7 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Writes from the test panel: "Coil" is function 5, "Hold" function 6, to address cmd with
-        /// the two bytes. Queued for the next timer tick.
+        /// the two bytes. Queued in order, one sent per timer tick.
         /// </summary>
         private void FormModbusTCP_MsgUpdate(int cmd, byte[] bufMsg, string result, string msg)
         {
@@ -290,11 +291,11 @@ namespace MODBUS_Tool
 
             if (result == "Coil")
             {
-                sWriteReqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(5, cmd, 1, bufMsg, 1);
+                sWriteReqQueue.Enqueue(mModbusTCP_Conn.makeModbusTcp_Packaget(5, cmd, 1, bufMsg, 1));
             }
             else if (result == "Hold")
             {
-                sWriteReqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, cmd, 1, bufMsg, 1);
+                sWriteReqQueue.Enqueue(mModbusTCP_Conn.makeModbusTcp_Packaget(6, cmd, 1, bufMsg, 1));
             }
         }
 
@@ -312,7 +313,7 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// One request at a time: a queued write first, then FC1, FC2, FC3, FC4 from address 0 in
+        /// One request at a time: the oldest write first, then FC1, FC2, FC3, FC4 from address 0 in
         /// turn, skipping zero counts. A reply, or C_MD_OVERTIMER ticks without one, frees the next.
         /// </summary>
         private void SocketOne_TimerTask(object source, System.Timers.ElapsedEventArgs e)
@@ -328,10 +329,9 @@ namespace MODBUS_Tool
                 if (mModbusReqReg.cntTime < mModbusReqReg.overTime) return;
             }
 
-            if (null != sWriteReqBuf)
+            byte[] buf;
+            if (sWriteReqQueue.TryDequeue(out buf))
             {
-                byte[] buf = sWriteReqBuf;
-                sWriteReqBuf = null;
                 mModbusReqReg.state = "WAIT";
                 mModbusReqReg.cntTime = 0;
                 SocketSendMsg(buf);

@@ -188,6 +188,24 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void TestPanel_TwoQuickCoilClicks_BothReachTheModuleInOrder()
+        {
+            Discovered((main, child, module) =>
+            {
+                ClickRow(child, 0);
+                Button[] q = Ctl<Button[]>(child, "btnCTG");
+                Link(child, "127.0.0.1", module.Port, () => q[0].BackColor == Color.Blue);
+
+                q[0].PerformClick();
+                q[1].PerformClick();
+                Assert.True(WaitFor(() => module.Coils[0] && module.Coils[1]));
+                List<byte[]> sent = Sent(module);
+                int first = sent.FindIndex(p => p.SequenceEqual(new byte[] { 5, 0, 0, 0xFF, 0x00 }));
+                Assert.InRange(first, 0, sent.FindIndex(p => p.SequenceEqual(new byte[] { 5, 0, 1, 0xFF, 0x00 })) - 1);
+            });
+        }
+
+        [Fact]
         public void Link_EmptyIp_AsksForParametersAndConnectsNothing()
         {
             Discovered((main, child, module) =>
