@@ -111,6 +111,9 @@ namespace MODBUS_Tool
             mFormModbusTCP.FormModbusTCP_EventCallback += new Form_ModbusTCP.FormModbusTCP_EventHandler(FormModbusTCP_MsgUpdate);
             // 子窗体关闭后不再给它发消息
             mFormModbusTCP.FormClosed += (s, ev) => { mFormModbusTCP = null; };
+            // 放在个数框下方, 不挡住按钮和个数框
+            mFormModbusTCP.StartPosition = FormStartPosition.Manual;
+            mFormModbusTCP.Location = groupBox1.PointToScreen(new System.Drawing.Point(0, tb_hold1.Bottom + 10));
             mFormModbusTCP.Show(this);
         }
 

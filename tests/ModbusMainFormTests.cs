@@ -92,6 +92,25 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void TestScreen_OpensClearOfTheCountBoxesAndButtons()
+        {
+            using (ModbusMainForm main = new ModbusMainForm())
+            {
+                main.Show();
+                try
+                {
+                    Rectangle screen = Child(main).Bounds;
+                    foreach (string name in new[] { "tb_Coil1", "tb_Dsic1", "tb_input1", "tb_hold1", "button_getPcIP", "button_startServerA" })
+                    {
+                        Control c = Ctl<Control>(main, name);
+                        Assert.False(screen.IntersectsWith(c.RectangleToScreen(c.ClientRectangle)), name);
+                    }
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
         public void StartConnection_DiscoveredModuleShowsInGridAndHeader()
         {
             Discovered((main, child, module) =>
