@@ -84,7 +84,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Commands to Form_ModbusTCP (FormMsgAPI.intMFormCmd), raised on the UI thread: 100 test
-        /// panel, 103 the four counts and the TCP box, 200 a discovery reply, 300 a register reply.
+        /// panel, 103 the four counts and the TCP box, 104 an empty device list, 200 a discovery
+        /// reply, 300 a register reply.
         /// </summary>
         public delegate void ParentDataUpdatedHandler(FormMsgAPI data);
         public event ParentDataUpdatedHandler ParentDataUpdated;
@@ -204,13 +205,21 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Runs on the UDP receive thread. Each "Y1" reply goes to the child as command 200 with
-        /// only the len bytes received.
+        /// only the len bytes received. "ERR:100" (discovery closed) clears the child's device list
+        /// with command 104 and an empty list.
         /// </summary>
         private void UDPServerMsgUpdate(String msg, Byte[] cmd, int len)
         {
+            FormMsgAPI data = new FormMsgAPI();
+            if (msg == "ERR:100")
+            {
+                data.intMFormCmd = 104;
+                data.strMessage = "";
+                sendMsgToChildForm(data);
+                return;
+            }
             if (msg != "Y1" || null == cmd) return;
 
-            FormMsgAPI data = new FormMsgAPI();
             data.intMFormCmd = 200;
             data.bufMsg = new byte[len];
             Array.Copy(cmd, data.bufMsg, len);

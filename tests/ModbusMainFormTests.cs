@@ -207,6 +207,17 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void StartConnection_AgainWithNoModuleAnswering_ClearsTheGrid()
+        {
+            Discovered((main, child, module) =>
+            {
+                module.Dispose();
+                Click(main, "button_startServerA");
+                Assert.True(WaitFor(() => Ctl<DataGridView>(child, "dataGridView_modbusParm").Rows.Count == 0));
+            });
+        }
+
+        [Fact]
         public void TestPanel_TwoQuickCoilClicks_BothReachTheModuleInOrder()
         {
             Discovered((main, child, module) =>
