@@ -1921,14 +1921,14 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// With the TCP box visible, IP, port and module address must all be non-empty, and they
-        /// are passed in that order with mode 1. Otherwise mode 2 is sent with no parameters. From
-        /// here on, command 200 is treated as a register reply.
+        /// are passed in that order with mode 1. Otherwise mode 2 is sent with no parameters. Once
+        /// the request is passed on, command 200 is treated as a register reply; an empty field
+        /// passes nothing on and leaves the screen unlinked.
         /// </summary>
         private void MODBUS_link_button_Click(object sender, EventArgs e)
         {
             int xSubEth;
             string[] inputStr = new string[3];
-            MODBUS_LINK_FLAG = 1;
             if (gpBox_EthSet.Visible == true)
             {
                 if ((tp_IP1.Text == "") || (tp_port1.Text == "") || (tb_Addr1.Text == ""))
@@ -1948,6 +1948,7 @@ namespace MODBUS_Tool
                 xSubEth = 2;
                 FormModbus_Link_EventCallback.Invoke(xSubEth, null);
             }
+            MODBUS_LINK_FLAG = 1;
         }
 
         private void groupBox01_Enter(object sender, EventArgs e)

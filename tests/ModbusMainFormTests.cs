@@ -247,6 +247,10 @@ namespace MODBUS_Tool.Tests
                 Assert.Empty(Sent(module));
                 // no test panel was sent (100): the row's layout stays
                 Assert.Equal(5, Ctl<GroupBox>(child, "groupBox_MDoutput").Controls.Count);
+                // and the screen is not linked: Q asks for a link, the next discovery reply lists the module
+                Assert.Equal("先进行MODBUS连接|", ClosingMessages(() => { Ctl<Button[]>(child, "btnCTG")[0].PerformClick(); Pump(100); }));
+                Discover(main);
+                Assert.NotEqual(Color.Red, Ctl<Button>(child, "MODBUS_link_button").BackColor);
             });
         }
 
