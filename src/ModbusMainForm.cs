@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Concurrent;
 using System.Net;
 using System.Net.NetworkInformation;
 using System.Net.Sockets;
@@ -83,7 +84,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Commands to Form_ModbusTCP (FormMsgAPI.intMFormCmd), raised on the UI thread: 100 test
-        /// panel, 103 the four counts and the TCP box, 200 a discovery reply, 300 a register reply.
+        /// panel, 103 the four counts and the TCP box, 104 an empty device list, 200 a discovery
+        /// reply, 300 a register reply.
         /// </summary>
         public delegate void ParentDataUpdatedHandler(FormMsgAPI data);
         public event ParentDataUpdatedHandler ParentDataUpdated;
@@ -98,10 +100,10 @@ namespace MODBUS_Tool
         private _DeviceTypeReg mDeviceTypeReg = new _DeviceTypeReg();
         private _ModbusReqReg mModbusReqReg = new _ModbusReqReg();
         /// <summary>
-        /// A write from the test panel waiting for the next timer tick; it goes out before the next
-        /// read.
+        /// Writes from the test panel waiting, in the order made; each timer tick sends the oldest
+        /// before the next read.
         /// </summary>
-        private byte[] sWriteReqBuf = null;
+        private ConcurrentQueue<byte[]> sWriteReqQueue = new ConcurrentQueue<byte[]>();
 
         private void ModbusMainForm_Load(object sender, EventArgs e)
         {
@@ -110,6 +112,9 @@ namespace MODBUS_Tool
             mFormModbusTCP.FormModbusTCP_EventCallback += new Form_ModbusTCP.FormModbusTCP_EventHandler(FormModbusTCP_MsgUpdate);
             // 子窗体关闭后不再给它发消息
             mFormModbusTCP.FormClosed += (s, ev) => { mFormModbusTCP = null; };
+            // 放在个数框下方, 不挡住按钮和个数框
+            mFormModbusTCP.StartPosition = FormStartPosition.Manual;
+            mFormModbusTCP.Location = groupBox1.PointToScreen(new System.Drawing.Point(0, tb_hold1.Bottom + 10));
             mFormModbusTCP.Show(this);
         }
 
@@ -200,13 +205,21 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Runs on the UDP receive thread. Each "Y1" reply goes to the child as command 200 with
-        /// only the len bytes received.
+        /// only the len bytes received. "ERR:100" (discovery closed) clears the child's device list
+        /// with command 104 and an empty list.
         /// </summary>
         private void UDPServerMsgUpdate(String msg, Byte[] cmd, int len)
         {
+            FormMsgAPI data = new FormMsgAPI();
+            if (msg == "ERR:100")
+            {
+                data.intMFormCmd = 104;
+                data.strMessage = "";
+                sendMsgToChildForm(data);
+                return;
+            }
             if (msg != "Y1" || null == cmd) return;
 
-            FormMsgAPI data = new FormMsgAPI();
             data.intMFormCmd = 200;
             data.bufMsg = new byte[len];
             Array.Copy(cmd, data.bufMsg, len);
@@ -252,7 +265,7 @@ namespace MODBUS_Tool
             data.intMFormCmd = 100;
             sendMsgToChildForm(data);
 
-            sWriteReqBuf = null;
+            sWriteReqQueue = new ConcurrentQueue<byte[]>();
             mModbusReqReg.state = "IDLE";
             mModbusReqReg.step = 0;
             mModbusReqReg.cntTime = 0;
@@ -282,7 +295,7 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Writes from the test panel: "Coil" is function 5, "Hold" function 6, to address cmd with
-        /// the two bytes. Queued for the next timer tick.
+        /// the two bytes. Queued in order, one sent per timer tick.
         /// </summary>
         private void FormModbusTCP_MsgUpdate(int cmd, byte[] bufMsg, string result, string msg)
         {
@@ -290,11 +303,11 @@ namespace MODBUS_Tool
 
             if (result == "Coil")
             {
-                sWriteReqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(5, cmd, 1, bufMsg, 1);
+                sWriteReqQueue.Enqueue(mModbusTCP_Conn.makeModbusTcp_Packaget(5, cmd, 1, bufMsg, 1));
             }
             else if (result == "Hold")
             {
-                sWriteReqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, cmd, 1, bufMsg, 1);
+                sWriteReqQueue.Enqueue(mModbusTCP_Conn.makeModbusTcp_Packaget(6, cmd, 1, bufMsg, 1));
             }
         }
 
@@ -312,7 +325,7 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// One request at a time: a queued write first, then FC1, FC2, FC3, FC4 from address 0 in
+        /// One request at a time: the oldest write first, then FC1, FC2, FC3, FC4 from address 0 in
         /// turn, skipping zero counts. A reply, or C_MD_OVERTIMER ticks without one, frees the next.
         /// </summary>
         private void SocketOne_TimerTask(object source, System.Timers.ElapsedEventArgs e)
@@ -328,10 +341,9 @@ namespace MODBUS_Tool
                 if (mModbusReqReg.cntTime < mModbusReqReg.overTime) return;
             }
 
-            if (null != sWriteReqBuf)
+            byte[] buf;
+            if (sWriteReqQueue.TryDequeue(out buf))
             {
-                byte[] buf = sWriteReqBuf;
-                sWriteReqBuf = null;
                 mModbusReqReg.state = "WAIT";
                 mModbusReqReg.cntTime = 0;
                 SocketSendMsg(buf);

@@ -92,6 +92,25 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void TestScreen_OpensClearOfTheCountBoxesAndButtons()
+        {
+            using (ModbusMainForm main = new ModbusMainForm())
+            {
+                main.Show();
+                try
+                {
+                    Rectangle screen = Child(main).Bounds;
+                    foreach (string name in new[] { "tb_Coil1", "tb_Dsic1", "tb_input1", "tb_hold1", "button_getPcIP", "button_startServerA" })
+                    {
+                        Control c = Ctl<Control>(main, name);
+                        Assert.False(screen.IntersectsWith(c.RectangleToScreen(c.ClientRectangle)), name);
+                    }
+                }
+                finally { main.Close(); }
+            }
+        }
+
+        [Fact]
         public void StartConnection_DiscoveredModuleShowsInGridAndHeader()
         {
             Discovered((main, child, module) =>
@@ -188,6 +207,35 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void StartConnection_AgainWithNoModuleAnswering_ClearsTheGrid()
+        {
+            Discovered((main, child, module) =>
+            {
+                module.Dispose();
+                Click(main, "button_startServerA");
+                Assert.True(WaitFor(() => Ctl<DataGridView>(child, "dataGridView_modbusParm").Rows.Count == 0));
+            });
+        }
+
+        [Fact]
+        public void TestPanel_TwoQuickCoilClicks_BothReachTheModuleInOrder()
+        {
+            Discovered((main, child, module) =>
+            {
+                ClickRow(child, 0);
+                Button[] q = Ctl<Button[]>(child, "btnCTG");
+                Link(child, "127.0.0.1", module.Port, () => q[0].BackColor == Color.Blue);
+
+                q[0].PerformClick();
+                q[1].PerformClick();
+                Assert.True(WaitFor(() => module.Coils[0] && module.Coils[1]));
+                List<byte[]> sent = Sent(module);
+                int first = sent.FindIndex(p => p.SequenceEqual(new byte[] { 5, 0, 0, 0xFF, 0x00 }));
+                Assert.InRange(first, 0, sent.FindIndex(p => p.SequenceEqual(new byte[] { 5, 0, 1, 0xFF, 0x00 })) - 1);
+            });
+        }
+
+        [Fact]
         public void Link_EmptyIp_AsksForParametersAndConnectsNothing()
         {
             Discovered((main, child, module) =>
@@ -199,6 +247,10 @@ namespace MODBUS_Tool.Tests
                 Assert.Empty(Sent(module));
                 // no test panel was sent (100): the row's layout stays
                 Assert.Equal(5, Ctl<GroupBox>(child, "groupBox_MDoutput").Controls.Count);
+                // and the screen is not linked: Q asks for a link, the next discovery reply lists the module
+                Assert.Equal("先进行MODBUS连接|", ClosingMessages(() => { Ctl<Button[]>(child, "btnCTG")[0].PerformClick(); Pump(100); }));
+                Discover(main);
+                Assert.NotEqual(Color.Red, Ctl<Button>(child, "MODBUS_link_button").BackColor);
             });
         }
 
