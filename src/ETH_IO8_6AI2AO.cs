@@ -882,7 +882,7 @@ namespace MODBUS_Tool
             {
                 // The connect button is disabled only after a successful connect, so this counts
                 // ticks from connect until the first reply of any kind. 200 ticks at 50 ms is
-                // about 10 s; then the failure message is shown and the socket closed. Setting
+                // about 10 s; then the connection is ended and the failure message shown. Setting
                 // sModbusACK_OK to 100 keeps both this branch and the "connected" branch below
                 // from running again.
                 if (sModbusACK_OK == 0 && bt_startTCP1.Enabled==false)
@@ -892,8 +892,11 @@ namespace MODBUS_Tool
                     {
                         sModbusACK_OK = 100;
                         sModbusACK_TimeOver = 0;
-                        displayForm_UI(0, 'x', "");              
+                        // Ended as 断开连接 ends it, before the message, so the receive loop stops.
+                        SocketOneState = false;
+                        ModbusSocketOne.Shutdown(SocketShutdown.Both);
                         ModbusSocketOne.Close();
+                        displayForm_UI(0, 'x', "");
                     }
                 }
             }

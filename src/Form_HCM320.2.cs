@@ -309,16 +309,19 @@ namespace MODBUS_Tool
                 if(sModbusACK_OK == 0 && bt_startTCP1.Enabled == false)
                 {
                     sModbusACK_TimeOver++;
-                    // With no reply at all after more than 200 ticks, the socket is closed. The
+                    // With no reply at all after more than 200 ticks, the connection is ended. The
                     // state is set to 100 so neither this branch nor the promotion to 2 fires
                     // again.
                     if (sModbusACK_TimeOver > 200)
                     {
                         sModbusACK_OK = 100;
                         sModbusACK_TimeOver = 0;
-                        displayForm_UI(0, 'x', "");//调用显示控制界面函数
                         //连接故障，释放TCP连接
+                        // Ended as 断开连接 ends it, before the message, so the receive loop stops.
+                        SocketOneState = false;
+                        ModbusSocketOne.Shutdown(SocketShutdown.Both);
                         ModbusSocketOne.Close();//连接故障时，数据释放连接
+                        displayForm_UI(0, 'x', "");//调用显示控制界面函数
                     }
                 }
             }

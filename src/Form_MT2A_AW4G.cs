@@ -777,8 +777,11 @@ namespace MODBUS_Tool
                         {
                             sModbusACK_OK = 100;
                             sModbusACK_TimeOver = 0;
-                            displayForm_UI(0, 'x', "");
+                            // Ended as 断开连接 ends it, before the message, so the receive loop stops.
+                            SocketOneState = false;
+                            ModbusSocketOne.Shutdown(SocketShutdown.Both);
                             ModbusSocketOne.Close();
+                            displayForm_UI(0, 'x', "");
                         }
                     }
                 }

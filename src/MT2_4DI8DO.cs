@@ -943,7 +943,7 @@ namespace MODBUS_Tool
             {
                 // Connection watchdog. While the connect button is disabled and no reply of any
                 // kind has arrived, ticks are counted; after 200 ticks (about 10 s at 50 ms)
-                // failure is reported and the socket is closed. sModbusACK_OK is 0 while waiting
+                // the connection is ended and failure reported. sModbusACK_OK is 0 while waiting
                 // for the first reply, 1 once it is seen, 2 once the UI shows connected, and 100
                 // after giving up.
                 if ((sModbusACK_OK == 0) && (!bt_startTCP1.Enabled))
@@ -955,10 +955,13 @@ namespace MODBUS_Tool
                         // state back to 0.
                         sModbusACK_OK = 100;
                         sModbusACK_TimeOver = 0;
+                        // Ended as 断开连接 ends it, before the message, so the receive loop stops.
+                        SocketOneState = false;
+                        ModbusSocketOne.Shutdown(SocketShutdown.Both);
+                        ModbusSocketOne.Close();
                         // Invoke is synchronous, so this timer thread waits here until the message
                         // box is closed.
                         displayForm_UI(0, 'x', "");
-                        ModbusSocketOne.Close();
                     }
                 }
             }

@@ -1102,7 +1102,7 @@ namespace MODBUS_Tool
             {
                 // Connection watchdog. It runs while connected, before any reply has arrived, with
                 // the start button disabled. It counts timer ticks, and after more than 200 ticks
-                // (about 10 s at 50 ms) it reports failure and closes the socket. The value 100
+                // (about 10 s at 50 ms) it ends the connection and reports failure. The value 100
                 // keeps this branch from running again.
                 if ((sModbusACK_OK == 0) && (!bt_startTCP1.Enabled))
                 {
@@ -1111,8 +1111,11 @@ namespace MODBUS_Tool
                     {
                         sModbusACK_OK = 100;
                         sModbusACK_TimeOver = 0;
-                        displayForm_UI(0, 'x', "");
+                        // Ended as 断开连接 ends it, before the message, so the receive loop stops.
+                        SocketOneState = false;
+                        ModbusSocketOne.Shutdown(SocketShutdown.Both);
                         ModbusSocketOne.Close();
+                        displayForm_UI(0, 'x', "");
                     }
                 }
             }
