@@ -269,6 +269,24 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void SilentModuleGivesUpThenBothButtonsWork()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
+            {
+                // The message, and nothing printed after it: the receive thread has stopped.
+                Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                Click(form, "button_SetDeviceId");
+                Button bt = TypeStandInAddress(form, module.Port);
+                Assert.Equal(Color.Blue, bt.BackColor);
+                string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); });
+                Assert.Equal("", msgs);
+                Assert.Equal(Color.Red, bt.BackColor);
+                Click(form, "button_SetDeviceId");
+            }
+        }
+
+        [Fact]
         public void AnalogOutputRangeRules()
         {
             using (ModuleStandIn module = new ModuleStandIn(0))

@@ -106,6 +106,23 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void SilentModuleGivesUpThenBothButtonsWork()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (Form_MT2A_AW4G form = new Form_MT2A_AW4G())
+            {
+                // The message, and nothing printed after it: the receive thread has stopped.
+                Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                Click(form, "button_SetDeviceId");
+                Button bt = TypeStandInAddress(form, module.Port);
+                Assert.Equal(Color.Blue, bt.BackColor);
+                bt.PerformClick();
+                Assert.True(WaitFor(() => bt.BackColor == Color.Red && SentCount(module, 4, 0) > 0));
+                Click(form, "button_SetDeviceId");
+            }
+        }
+
+        [Fact]
         public void LiveWeightAndRawCodes()
         {
             Connected((form, m) =>

@@ -316,5 +316,21 @@ namespace MODBUS_Tool.Tests
                 Assert.NotEqual(Color.Red, bt.BackColor);
             }
         }
+
+        [Fact]
+        public void SilentModuleGivesUpThenBothButtonsWork()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (MT2_4DI8DO form = new MT2_4DI8DO())
+            {
+                // The message, and nothing printed after it: the receive thread has stopped.
+                Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                Click(form, "button_SetDeviceId");
+                Assert.Equal(Color.Blue, Ctl<Button>(form, "bt_startTCP1").BackColor);
+                Connect(form, module);
+                Assert.True(WaitFor(() => Requests(module, 1).Length > 0 && Requests(module, 2).Length > 0));
+                Disconnect(form);
+            }
+        }
     }
 }

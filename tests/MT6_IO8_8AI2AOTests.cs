@@ -301,6 +301,19 @@ namespace MODBUS_Tool.Tests
             });
         }
 
+        [Fact]
+        public void SilentModuleGivesUpThenBothButtonsWork()
+        {
+            Run((form, module) =>
+            {
+                // The message, and nothing printed after it: the receive thread has stopped.
+                Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                Click(form, "button_SetDeviceId");
+                Assert.Equal(Color.Blue, Ctl<Button>(form, "bt_startTCP1").BackColor);
+                Connect(form, module);
+            });
+        }
+
         /// <summary>Runs a test on a fresh window and stand-in; the window is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
         private static void Run(string[] presets, Action<MT6_IO8_8AI2AO, ModuleStandIn> body)
         {

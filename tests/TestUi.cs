@@ -1,6 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
@@ -34,6 +37,29 @@ namespace MODBUS_Tool.Tests
             Type(form, "tp_IP1", "127.0.0.1");
             Type(form, "tp_port1", port.ToString());
             return Ctl<Button>(form, "bt_startTCP1");
+        }
+
+        /// <summary>
+        /// Presses bt_startTCP1 against a module that is powered but silent (a loopback listener that
+        /// accepts and never answers) and waits until the window gives up (15 s at most). Returns the
+        /// message boxes shown, then what the program printed in the 300 ms after.
+        /// </summary>
+        public static string ConnectToSilentModule(Form form)
+        {
+            TcpListener silent = new TcpListener(IPAddress.Loopback, 0);
+            silent.Start();
+            try
+            {
+                Button bt = TypeStandInAddress(form, ((IPEndPoint)silent.LocalEndpoint).Port);
+                string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 15000); Pump(200); });
+                TextWriter console = Console.Out;
+                StringWriter printed = new StringWriter();
+                Console.SetOut(TextWriter.Synchronized(printed));
+                try { Pump(300); }
+                finally { Console.SetOut(console); }
+                return msgs + printed;
+            }
+            finally { silent.Stop(); }
         }
 
         /// <summary>The requests the stand-in has received so far (a copy, taken under its lock).</summary>
