@@ -576,7 +576,7 @@ namespace MODBUS_Tool
             ushort tempChannel;
             // Channel modes are packed two bits per channel, channel 0 in bits 0–1 and channel 7
             // in bits 14–15. A field of 2 selects 4~20ma (combo index 2), any other nonzero field
-            // 0~20ma. Example: 0x0004 gives channel 0 voltage and channel 1 4~20ma.
+            // 0~20ma. Example: 0x0008 gives channel 0 voltage and channel 1 4~20ma.
             tempChannel = (ushort)sParamentRegs[C_POS_CAN_LVCOUNT];
             if ((tempChannel & 0x03) == 0)
             {
