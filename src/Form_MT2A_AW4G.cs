@@ -2139,7 +2139,6 @@ namespace MODBUS_Tool
                 return;
             }
 
-            mParaSetFlag = (int)xCh;
             Form_SetPara frm = new Form_SetPara();
             frm.Show();
             frm.FormSetPara_EventCallback += (cmd, msg) => { mParaSetFlag = (int)xCh; callback_FromSetPara(cmd, msg); };
@@ -2219,7 +2218,6 @@ namespace MODBUS_Tool
                 return;
             }
 
-            mParaFullFlag = (int)xAddr;
             Form_FullSet frm = new Form_FullSet();
             frm.Show();
             frm.FormFullPara_EventCallback += (cmd, msg) => { mParaFullFlag = xAddr; callback_FromFullPara(cmd, msg); };
