@@ -691,6 +691,7 @@ namespace MODBUS_Tool
                 {
                     Byte[] inBuff = new Byte[10240];
                     int readCount = ModbusSocketOne.Receive(inBuff);
+                    if (readCount == 0) break;
                     if(readCount>0)
                         mModbusTCP_Conn.decodeModbusTcpMsg(inBuff, readCount);
                     Console.WriteLine("第1路连接接收：" + MY_DataChange.byteArray_HexStr(inBuff, readCount));

@@ -75,8 +75,9 @@ namespace MODBUS_Tool
 
         #region TCP相关数据
         /// <summary>
-        /// This runs on a background thread until SocketOneState is cleared. Receive errors are
-        /// logged and the loop keeps going, so the disconnect path must clear the flag to end it.
+        /// This runs on a background thread until SocketOneState is cleared, or until a read of 0
+        /// bytes (the module closed the connection). Receive errors are logged and the loop keeps
+        /// going, so the disconnect path must clear the flag to end it.
         /// </summary>
         void socketOne_ReceivedCallback()
         {
@@ -88,6 +89,7 @@ namespace MODBUS_Tool
                     // from an earlier receive.
                     byte[] receideBuf = new byte[10240];
                     int length = ModbusSocketOne.Receive(receideBuf);
+                    if (length == 0) break;
                     if (length > 0)
                         mModbusTCP_Conn.decodeModbusTcpMsg(receideBuf, length);
                     Console.WriteLine("第1路连接接收：" + MY_DataChange.byteArray_HexStr(receideBuf, length));

@@ -1030,7 +1030,7 @@ namespace MODBUS_Tool
         /// <summary>
         /// Runs on its own background thread while SocketOneState is true. Each Receive gets a
         /// fresh 10 KB buffer. Errors are logged and the loop continues, so it ends only after
-        /// SocketOneState is cleared.
+        /// SocketOneState is cleared, or on a read of 0 bytes (the module closed the connection).
         /// </summary>
         private void socketOne_ReceivedCallback()
         {
@@ -1040,6 +1040,7 @@ namespace MODBUS_Tool
                 {
                     byte[] bufRecv = new byte[10240];
                     int iRev = ModbusSocketOne.Receive(bufRecv);
+                    if (iRev == 0) break;
                     if (iRev > 0)
                         mModbusTCP_Conn.decodeModbusTcpMsg(bufRecv, iRev);
                     string str = MY_DataChange.byteArray_HexStr(bufRecv, iRev);

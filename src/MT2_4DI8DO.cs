@@ -775,8 +775,9 @@ namespace MODBUS_Tool
         //==========================STOP模块轮询操作接口
         private void socketOne_ReceivedCallback()
         {
-            // Runs on its own background thread per connection. It ends only when SocketOneState
-            // is cleared, by a disconnect or a failed send. Exceptions, including those from a
+            // Runs on its own background thread per connection. It ends when SocketOneState is
+            // cleared, by a disconnect or a failed send, or when a read returns 0 bytes (the
+            // module closed the connection). Exceptions, including those from a
             // closed socket, are logged and the flag is checked again. Bytes go to mModbusTCP_Conn
             // as they arrive, and message framing is left to decodeModbusTcpMsg.
             while (SocketOneState)
@@ -785,6 +786,7 @@ namespace MODBUS_Tool
                 {
                     byte[] tmp = new byte[1024 * 10];//接收数据缓冲区 
                     int bytes = ModbusSocketOne.Receive(tmp);
+                    if (bytes == 0) break;
 
                     if (bytes > 0)
                         mModbusTCP_Conn.decodeModbusTcpMsg(tmp, bytes);

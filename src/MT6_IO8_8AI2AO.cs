@@ -903,7 +903,8 @@ namespace MODBUS_Tool
         //receive thread
         private void socketOne_ReceivedCallback()
         {
-            // Runs until SocketOneState is cleared. Exceptions, including those from Receive after
+            // Runs until SocketOneState is cleared, or until a read returns 0 bytes (the module
+            // closed the connection). Exceptions, including those from Receive after
             // Close, are printed and the loop checks the flag again. Decoding runs on this thread,
             // so socketOneMsgUpdate is called from here.
             while (SocketOneState)
@@ -912,8 +913,9 @@ namespace MODBUS_Tool
                 {
                     byte[] buf = new byte[1024 * 10];
                     // Each pass uses a fresh 10 KB buffer. Receive blocks until data arrives or
-                    // the socket closes.
+                    // the socket closes; a read of 0 bytes (the module closed it) ends the loop.
                     int len = ModbusSocketOne.Receive(buf);
+                    if (len == 0) break;
                     if (len > 0) mModbusTCP_Conn.decodeModbusTcpMsg(buf, len);
                     Console.WriteLine("第1路连接接收：" + MY_DataChange.byteArray_HexStr(buf, len));
                 }
