@@ -214,7 +214,9 @@ namespace MODBUS_Tool
                 Byte[] recBuffer = new byte[mNowCnt];
                 Array.Copy(mUserComRxRegs.nowRxBuffer, 0, recBuffer, 0, mNowCnt);
                 // State is reset before the callback so the next DataReceived starts a fresh frame
-                // and a fresh thread.
+                // and a fresh thread; the run flag is cleared first, so the new thread's flag is
+                // not cleared by this one.
+                mUserComRxRegs.rxThreadOn = false;
                 mUserComRxRegs.rxStep = 0; mUserComRxRegs.nowRxLen = 0;
                 // Raised on this worker thread, not the UI thread, and with no null check, so a
                 // subscriber must be attached before data arrives.
@@ -222,7 +224,7 @@ namespace MODBUS_Tool
                 Console.WriteLine(gSysComRxRegs.comName + "_RX:" + MY_DataChange.byteArray_HexStr(recBuffer, mNowCnt));
                 // The thread ends after one frame; ThreadUartStart launches a new one for each
                 // frame.
-                mUserComRxRegs.rxThreadOn = false;
+                break;
             }
         }
 
