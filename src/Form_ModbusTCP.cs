@@ -1478,9 +1478,15 @@ namespace MODBUS_Tool
             }
             else
             {
-                // Parsed as unsigned 16-bit, so the text must be a number from 0 to 65535, or
-                // Convert.ToUInt16 throws.
-                ssret = Convert.ToUInt16(((TextBox)sender).Text);
+                // The box shows the register signed (holdingBuf), so -32768 to 65535 is taken and
+                // sent as its 16-bit pattern: -1 becomes 0xFF, 0xFF. Other text is refused.
+                int sValue;
+                if (!int.TryParse(((TextBox)sender).Text, out sValue) || (sValue < short.MinValue) || (sValue > ushort.MaxValue))
+                {
+                    MessageBox.Show("请配置参数...", "错误提示：");
+                    return;
+                }
+                ssret = (ushort)sValue;
 
                 // Sent high byte first. Example: 300 becomes 0x01, 0x2C.
                 btBuf[0] = (byte)((ssret >> 8) & 0xFF);

@@ -194,15 +194,32 @@ namespace MODBUS_Tool.Tests
 
                 // click into AQW0, type 1234, press Enter
                 TextBox ao0 = Ctl<TextBox[]>(child, "txtBoxAo")[0];
-                typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(ao0, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
-                ao0.Text = "1234";
-                typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(ao0, new object[] { new KeyPressEventArgs('\r') });
+                Action<string> typeAndEnter = text =>
+                {
+                    typeof(Control).GetMethod("OnMouseDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(ao0, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 5, 5, 0) });
+                    if (text != null)
+                        ao0.Text = text;
+                    typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic)
+                        .Invoke(ao0, new object[] { new KeyPressEventArgs('\r') });
+                };
+                typeAndEnter("1234");
                 Assert.True(WaitFor(() => module.HoldingRegs[0] == 1234));
                 Assert.True(Has(module, 6, 0, 0, 0x04, 0xD2));
                 module.HoldingRegs[0] = 1235;
                 Assert.True(WaitFor(() => ao0.Text == "1235"));
+
+                // a register above 32767 is shown signed: Enter on the shown -1 writes 0xFFFF back
+                module.HoldingRegs[0] = 0xFFFF;
+                Assert.True(WaitFor(() => ao0.Text == "-1"));
+                Assert.Equal("", ClosingMessages(() => { typeAndEnter(null); Pump(100); }));
+                Assert.True(WaitFor(() => Has(module, 6, 0, 0, 0xFF, 0xFF)));
+                // text that is no number is refused and nothing is written
+                int writes = Sent(module).Count(p => p[0] == 6);
+                Assert.Equal("请配置参数...|", ClosingMessages(() => { typeAndEnter("abc"); Pump(100); }));
+                Pump(1200);
+                Assert.Equal(writes, Sent(module).Count(p => p[0] == 6));
+                Assert.Equal(0xFFFF, module.HoldingRegs[0]);
             });
         }
 
