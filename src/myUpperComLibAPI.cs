@@ -17,6 +17,7 @@ namespace MODBUS_Tool
         private Thread mUserTimerUartThread;
         private _UserComRxRegs mUserComRxRegs;
         private UInt32 sRxOverCnt = 0;
+        private readonly object mRxLock = new object();
         public delegate void ComRxMsg_UpperEventHandler(string result, byte[] msg);//声明一个委托
         public event ComRxMsg_UpperEventHandler ComRxMsg_UpperEventCallback;
 
@@ -193,8 +194,8 @@ namespace MODBUS_Tool
             {
                 Thread.Sleep(20);
                 sRxOverCnt++;
-                // The length is read once per tick so the copy below uses a consistent count even
-                // while the receive handler keeps appending.
+                // The length is read once per tick to see whether a frame has started; it is read
+                // again under mRxLock for the copy.
                 mNowCnt = mUserComRxRegs.nowRxLen;
                 if (mNowCnt <= 0) continue;
                 if (sRxOverCnt < 3) continue;
@@ -211,13 +212,20 @@ namespace MODBUS_Tool
                     continue;
                 }
 
-                Byte[] recBuffer = new byte[mNowCnt];
-                Array.Copy(mUserComRxRegs.nowRxBuffer, 0, recBuffer, 0, mNowCnt);
-                // State is reset before the callback so the next DataReceived starts a fresh frame
-                // and a fresh thread; the run flag is cleared first, so the new thread's flag is
-                // not cleared by this one.
-                mUserComRxRegs.rxThreadOn = false;
-                mUserComRxRegs.rxStep = 0; mUserComRxRegs.nowRxLen = 0;
+                Byte[] recBuffer;
+                // The copy and the reset hold mRxLock, as the receive handler's append does, so no
+                // chunk is appended between them and lost.
+                lock (mRxLock)
+                {
+                    mNowCnt = mUserComRxRegs.nowRxLen;
+                    recBuffer = new byte[mNowCnt];
+                    Array.Copy(mUserComRxRegs.nowRxBuffer, 0, recBuffer, 0, mNowCnt);
+                    // State is reset before the callback so the next DataReceived starts a fresh
+                    // frame and a fresh thread; the run flag is cleared first, so the new thread's
+                    // flag is not cleared by this one.
+                    mUserComRxRegs.rxThreadOn = false;
+                    mUserComRxRegs.rxStep = 0; mUserComRxRegs.nowRxLen = 0;
+                }
                 // Raised on this worker thread, not the UI thread, and with no null check, so a
                 // subscriber must be attached before data arrives.
                 ComRxMsg_UpperEventCallback(gSysComRxRegs.comName, recBuffer);
@@ -250,17 +258,20 @@ namespace MODBUS_Tool
 
                 // Step 0 means no frame is in progress: the first chunk starts the buffer and
                 // starts the watcher thread.
-                if (mUserComRxRegs.rxStep == 0)
+                lock (mRxLock)
                 {
-                    mUserComRxRegs.rxStep = 1;
-                    mUserComRxRegs.nowRxLen = mPortRxLen;
-                    Array.Copy(recBuffer, mUserComRxRegs.nowRxBuffer, mPortRxLen);
-                    ThreadUartStart();
-                }
-                else
-                {
-                    Array.Copy(recBuffer, 0, mUserComRxRegs.nowRxBuffer, mUserComRxRegs.nowRxLen, mPortRxLen);
-                    mUserComRxRegs.nowRxLen += mPortRxLen;
+                    if (mUserComRxRegs.rxStep == 0)
+                    {
+                        mUserComRxRegs.rxStep = 1;
+                        mUserComRxRegs.nowRxLen = mPortRxLen;
+                        Array.Copy(recBuffer, mUserComRxRegs.nowRxBuffer, mPortRxLen);
+                        ThreadUartStart();
+                    }
+                    else
+                    {
+                        Array.Copy(recBuffer, 0, mUserComRxRegs.nowRxBuffer, mUserComRxRegs.nowRxLen, mPortRxLen);
+                        mUserComRxRegs.nowRxLen += mPortRxLen;
+                    }
                 }
             }
             catch (Exception p)
@@ -285,8 +296,8 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Frame assembly state shared between the receive handler and the watcher thread without
-        /// locking.
+        /// Frame assembly state shared between the receive handler and the watcher thread; the
+        /// append and the copy-and-reset hold mRxLock.
         /// </summary>
         private struct _UserComRxRegs
         {
