@@ -158,8 +158,7 @@ namespace MODBUS_Tool
         public Boolean myComLibAPI_ComSendByte(Byte[] desBuf, int len)
         {
             if (mUserCom.IsOpen == false) return false;
-            // A len of 0 means send the whole array; either way the log prints the whole array,
-            // not just the bytes written.
+            // A len of 0 means send the whole array; the log prints the bytes written.
             if (len == 0)
             {
                 mUserCom.Write(desBuf, 0, desBuf.Length);
@@ -168,7 +167,7 @@ namespace MODBUS_Tool
             else
             {
                 mUserCom.Write(desBuf, 0, len);
-                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MY_DataChange.byteArray_HexStr(desBuf, desBuf.Length));
+                Console.WriteLine(gSysComRxRegs.comName + "_TX:" + MY_DataChange.byteArray_HexStr(desBuf, len));
             }
 
             return true;
