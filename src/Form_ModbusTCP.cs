@@ -1916,7 +1916,7 @@ namespace MODBUS_Tool
             sDeviceScanNum--;
             for (int i = index; i < sDeviceScanNum; i++)
             {
-                dataGridView_modbusParm.Rows[i].Cells[0].Value = (i + 1).ToString();
+                dataGridView_modbusParm.Rows[i].Cells[0].Value = i.ToString();
             }
         }
 
