@@ -149,6 +149,13 @@ namespace MODBUS_Tool
             }
             catch
             {
+                // A receive error or a throwing subscriber ends the UDP work, so the interface is
+                // told with ERR:100 as closeUDPWorkThread does; after closeUDPWorkThread
+                // (sUDPServerWork false) it has been told already.
+                if (sUDPServerWork && (null != UDPHexServerHandlerCallback))
+                {
+                    UDPHexServerHandlerCallback("ERR:100", null, 0);
+                }
             }
             finally
             {
