@@ -199,9 +199,12 @@ namespace MODBUS_Tool
             sUDP_BroadcastEn = false;
             sUDPServerEn = false;
 
-            if (null != serverUDP)
+            // The field is taken once, as the receive thread's finally and closeUDPWorkThread may
+            // both get here and null it.
+            Socket xServer = serverUDP;
+            if (null != xServer)
             {
-                serverUDP.Close();
+                xServer.Close();
                 serverUDP = null;
             }
         }
