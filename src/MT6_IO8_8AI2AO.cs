@@ -1406,13 +1406,14 @@ namespace MODBUS_Tool
                 return;
             }
 
-            // Accepts 1 to 3 characters with a value of 1–255. Convert.ToUInt16 throws on text
-            // that is not a number.
+            // Accepts 1 to 3 characters with a value of 1–255. Text that is not a number parses as
+            // 0 and is refused.
             if ((textBox_Addr != null) && ((textBox_Addr.Text.Length < 4) && (textBox_Addr.Text.Length > 0)))
             {
 
 
-                ushort sAddr = Convert.ToUInt16(textBox_Addr.Text);
+                ushort sAddr;
+                UInt16.TryParse(textBox_Addr.Text, out sAddr);
                 if (sAddr < 1 || sAddr > 255)
                 {
                     MessageBox.Show("参数错误...！", "错误提示：");
@@ -1459,11 +1460,11 @@ namespace MODBUS_Tool
                 return false;
             }
 
-            // Convert.ToUInt16 throws, rather than returning false, for an empty part (as in
-            // "1..2.3"), a non-numeric part, a negative value or a value over 65535.
+            // An empty part (as in "1..2.3"), a non-numeric part, a negative value or a value over
+            // 255 returns false.
             for (k = 0; k < 4; k++)
             {
-                j = Convert.ToUInt16(result[k]);
+                if (!UInt16.TryParse(result[k], out j)) return false;
                 if (j > 255)
                 {
                     return false;
@@ -1619,12 +1620,13 @@ namespace MODBUS_Tool
             }
 
             // Text of 0 or 1 characters is rejected, so a single-digit time never gets through.
-            // Convert.ToInt16 throws on non-numeric text or values beyond Int16.
+            // Text that is not a number, or is beyond int, parses as 0, which the clamp below turns
+            // into 200.
             if ((textBox_BusErrTime.Text != null) && (textBox_BusErrTime.Text.Length > 1))
             {
                 int tempD;
 
-                tempD = Convert.ToInt16(textBox_BusErrTime.Text);
+                int.TryParse(textBox_BusErrTime.Text, out tempD);
                 // Times outside 200–10000 are replaced by 200. The time is shifted left one bit,
                 // and bit 0 carries the reset choice. Example: 500 with reset gives 1001, sent as
                 // 0x03,0xE9.

@@ -260,6 +260,12 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_setADDR");
                     Type(form, "textBox_IP", "127.0.0.256");
                     Click(form, "button_setIPP");
+                    Type(form, "textBox_IP", "127..0.1");
+                    Click(form, "button_setIPP");
+                    Type(form, "textBox_GATEIP", "127.0.0.x");
+                    Click(form, "button1");
+                    Type(form, "textBox_SUBIP", "255.255..0");
+                    Click(form, "button2");
                     Type(form, "textBox_AM08_JZ", "899");
                     Click(form, "button_AM08_JZ2");
                     Type(form, "textBox_zAQWaddr", "1");
@@ -267,7 +273,7 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_zAQWall");
                     Pump(300);
                 });
-                Assert.Equal("参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
+                Assert.Equal("参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
                 Assert.DoesNotContain(Sent(module), p => p[0] == 51 || p[0] == 16);
             });
         }
