@@ -806,9 +806,9 @@ namespace MODBUS_Tool
                 Array.Copy(msg, t_msg, msg.Length);
             }
 
-            // Returns false only when not connected. A send that throws still returns true, after
-            // clearing SocketOneState and closing the socket, which ends the receive loop and
-            // stops the timer task from sending.
+            // Returns false when not connected, and when the send throws, after clearing
+            // SocketOneState and closing the socket, which ends the receive loop and stops the
+            // timer task from sending. The button is reset on the UI thread.
             if (!SocketOneState)
             {
                 return false;
@@ -825,8 +825,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
 
             return true;
@@ -1283,7 +1288,7 @@ namespace MODBUS_Tool
             }
             catch (Exception)
             {
-
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
 
@@ -2682,6 +2687,13 @@ namespace MODBUS_Tool
     //Clean up any resources being used.
         protected override void Dispose(bool disposing)
         {
+            // Closing the window ends a live connection: polling stops and the receive loop ends.
+            if (disposing)
+            {
+                if (vTimerOne != null) vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

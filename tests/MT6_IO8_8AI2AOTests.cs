@@ -46,6 +46,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
                 Assert.True(WaitFor(() => Sent(module).Count > seen + 3));
+                // Closing the window while connected ends the connection: no request follows (3 s, as a
+                // poll waits up to 2.5 s for the reply that the closed window no longer takes).
+                form.Close();
+                Pump(100);
+                seen = Sent(module).Count;
+                Pump(3000);
+                Assert.Equal(seen, Sent(module).Count);
             });
         }
 
@@ -320,7 +327,7 @@ namespace MODBUS_Tool.Tests
             });
         }
 
-        /// <summary>Runs a test on a fresh window and stand-in; the window is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
+        /// <summary>Runs a test on a fresh window and stand-in; the window, unless the test closed it, is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
         private static void Run(string[] presets, Action<MT6_IO8_8AI2AO, ModuleStandIn> body)
         {
             using (ModuleStandIn module = new ModuleStandIn(0))
@@ -335,7 +342,7 @@ namespace MODBUS_Tool.Tests
                 finally
                 {
                     Button off = Ctl<Button>(form, "button_SetDeviceId");
-                    if (off.CanSelect)
+                    if (!form.IsDisposed && off.CanSelect)
                         off.PerformClick();
                 }
             }
