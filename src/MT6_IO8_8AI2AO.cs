@@ -806,9 +806,9 @@ namespace MODBUS_Tool
                 Array.Copy(msg, t_msg, msg.Length);
             }
 
-            // Returns false only when not connected. A send that throws still returns true, after
-            // clearing SocketOneState and closing the socket, which ends the receive loop and
-            // stops the timer task from sending.
+            // Returns false when not connected, and when the send throws, after clearing
+            // SocketOneState and closing the socket, which ends the receive loop and stops the
+            // timer task from sending. The button is reset on the UI thread.
             if (!SocketOneState)
             {
                 return false;
@@ -825,8 +825,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
 
             return true;
@@ -1283,7 +1288,7 @@ namespace MODBUS_Tool
             }
             catch (Exception)
             {
-
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
 
@@ -1406,13 +1411,14 @@ namespace MODBUS_Tool
                 return;
             }
 
-            // Accepts 1 to 3 characters with a value of 1–255. Convert.ToUInt16 throws on text
-            // that is not a number.
+            // Accepts 1 to 3 characters with a value of 1–255. Text that is not a number parses as
+            // 0 and is refused.
             if ((textBox_Addr != null) && ((textBox_Addr.Text.Length < 4) && (textBox_Addr.Text.Length > 0)))
             {
 
 
-                ushort sAddr = Convert.ToUInt16(textBox_Addr.Text);
+                ushort sAddr;
+                UInt16.TryParse(textBox_Addr.Text, out sAddr);
                 if (sAddr < 1 || sAddr > 255)
                 {
                     MessageBox.Show("参数错误...！", "错误提示：");
@@ -1459,11 +1465,11 @@ namespace MODBUS_Tool
                 return false;
             }
 
-            // Convert.ToUInt16 throws, rather than returning false, for an empty part (as in
-            // "1..2.3"), a non-numeric part, a negative value or a value over 65535.
+            // An empty part (as in "1..2.3"), a non-numeric part, a negative value or a value over
+            // 255 returns false.
             for (k = 0; k < 4; k++)
             {
-                j = Convert.ToUInt16(result[k]);
+                if (!UInt16.TryParse(result[k], out j)) return false;
                 if (j > 255)
                 {
                     return false;
@@ -1619,12 +1625,13 @@ namespace MODBUS_Tool
             }
 
             // Text of 0 or 1 characters is rejected, so a single-digit time never gets through.
-            // Convert.ToInt16 throws on non-numeric text or values beyond Int16.
+            // Text that is not a number, or is beyond int, parses as 0, which the clamp below turns
+            // into 200.
             if ((textBox_BusErrTime.Text != null) && (textBox_BusErrTime.Text.Length > 1))
             {
                 int tempD;
 
-                tempD = Convert.ToInt16(textBox_BusErrTime.Text);
+                int.TryParse(textBox_BusErrTime.Text, out tempD);
                 // Times outside 200–10000 are replaced by 200. The time is shifted left one bit,
                 // and bit 0 carries the reset choice. Example: 500 with reset gives 1001, sent as
                 // 0x03,0xE9.
@@ -2680,6 +2687,13 @@ namespace MODBUS_Tool
     //Clean up any resources being used.
         protected override void Dispose(bool disposing)
         {
+            // Closing the window ends a live connection: polling stops and the receive loop ends.
+            if (disposing)
+            {
+                if (vTimerOne != null) vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -46,6 +46,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("", msgs);
                 Assert.Equal(Color.Red, bt.BackColor);
                 Assert.True(WaitFor(() => Sent(module).Count > seen + 3));
+                // Closing the window while connected ends the connection: no request follows (3 s, as a
+                // poll waits up to 2.5 s for the reply that the closed window no longer takes).
+                form.Close();
+                Pump(100);
+                seen = Sent(module).Count;
+                Pump(3000);
+                Assert.Equal(seen, Sent(module).Count);
             });
         }
 
@@ -260,6 +267,12 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_setADDR");
                     Type(form, "textBox_IP", "127.0.0.256");
                     Click(form, "button_setIPP");
+                    Type(form, "textBox_IP", "127..0.1");
+                    Click(form, "button_setIPP");
+                    Type(form, "textBox_GATEIP", "127.0.0.x");
+                    Click(form, "button1");
+                    Type(form, "textBox_SUBIP", "255.255..0");
+                    Click(form, "button2");
                     Type(form, "textBox_AM08_JZ", "899");
                     Click(form, "button_AM08_JZ2");
                     Type(form, "textBox_zAQWaddr", "1");
@@ -267,7 +280,7 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_zAQWall");
                     Pump(300);
                 });
-                Assert.Equal("参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
+                Assert.Equal("参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...|数据长度超出范围...！|", msgs);
                 Assert.DoesNotContain(Sent(module), p => p[0] == 51 || p[0] == 16);
             });
         }
@@ -314,7 +327,7 @@ namespace MODBUS_Tool.Tests
             });
         }
 
-        /// <summary>Runs a test on a fresh window and stand-in; the window is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
+        /// <summary>Runs a test on a fresh window and stand-in; the window, unless the test closed it, is disconnected (断开连接) before both are closed, so no connection outlives the test.</summary>
         private static void Run(string[] presets, Action<MT6_IO8_8AI2AO, ModuleStandIn> body)
         {
             using (ModuleStandIn module = new ModuleStandIn(0))
@@ -329,7 +342,7 @@ namespace MODBUS_Tool.Tests
                 finally
                 {
                     Button off = Ctl<Button>(form, "button_SetDeviceId");
-                    if (off.CanSelect)
+                    if (!form.IsDisposed && off.CanSelect)
                         off.PerformClick();
                 }
             }
