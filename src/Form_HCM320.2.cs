@@ -1064,11 +1064,11 @@ namespace MODBUS_Tool
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
             }
-            // A calibration value typed by hand is accepted only in the range 900 to 1000 and is
-            // written to register 4.
-            int value = Convert.ToInt32(textBox_AM08_JZ.Text);
+            // A calibration value typed by hand is accepted only as a whole number in the range
+            // 900 to 1000 and is written to register 4.
+            int value;
 
-            if (value < 900 || value >1000)
+            if (!int.TryParse(textBox_AM08_JZ.Text, out value) || value < 900 || value >1000)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
@@ -1092,11 +1092,11 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int valueInt = Convert.ToInt32(textBox_zAQWW00.Text);
-            // The measured raw value must be between 3800 and 4095. It is scaled to thousandths of
-            // full scale: 4000 gives 4000/4095 = 0.9768, which truncates to 976. The result
-            // therefore always falls between 927 and 1000.
-            if (valueInt > 4095)
+            int valueInt;
+            // The measured raw value must be a whole number between 3800 and 4095. It is scaled to
+            // thousandths of full scale: 4000 gives 4000/4095 = 0.9768, which truncates to 976. The
+            // result therefore always falls between 927 and 1000.
+            if (!int.TryParse(textBox_zAQWW00.Text, out valueInt) || valueInt > 4095)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
@@ -1118,8 +1118,8 @@ namespace MODBUS_Tool
         #endregion
 
         /// <summary>
-        /// Returns false for null input or for anything other than four dot-separated parts. A part
-        /// that is not a number throws instead of returning false.
+        /// Returns false for null input, for anything other than four dot-separated parts, or for a
+        /// part that is empty, not a number or above 255.
         /// </summary>
         private bool ipString_Chk(string xStr)
         {
@@ -1133,7 +1133,8 @@ namespace MODBUS_Tool
                 return false;
            for(int i = 0;i<4;i++)
             {
-                ushort ipTemp = Convert.ToUInt16(sArray[i]);
+                ushort ipTemp;
+                if (!UInt16.TryParse(sArray[i], out ipTemp)) return false;
                 if (ipTemp > 255)
                 {
                     return false;

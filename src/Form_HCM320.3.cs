@@ -25,9 +25,9 @@ namespace MODBUS_Tool
             // module.
             if (textBox_BusErrTime.Text != null && textBox_BusErrTime.Text.Length > 1)
             {
-                // Convert.ToInt16 accepts only whole numbers from -32768 to 32767. Any other text
-                // raises an exception here rather than showing the parameter message.
-                int sendData = Convert.ToInt16(textBox_BusErrTime.Text);
+                // Text that is not a whole number leaves 0, which the check below turns into 200.
+                int sendData;
+                int.TryParse(textBox_BusErrTime.Text, out sendData);
                 // Values outside 200..10000 are replaced by 200 rather than rejected. For example,
                 // 50 and 20000 are both sent as 200.
                 if (sendData > 10000 || sendData < 200)
@@ -275,18 +275,18 @@ namespace MODBUS_Tool
                 MessageBox.Show("连接没有建立...！", "错误提示：");
                 return;
             }
-            // Empty text is rejected before conversion. Non-numeric text still raises an exception
-            // from Convert.ToInt32.
+            // Empty text is rejected before conversion, and text that is not a whole number by the
+            // check below.
             if (OutPutJZ_0.Text.Length < 1)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
             }
 
-            int comdata = Convert.ToInt32(OutPutJZ_0.Text);
+            int comdata;
 
             // Values below 9000 are rejected. No upper limit is checked here.
-            if(comdata<9000)
+            if(!int.TryParse(OutPutJZ_0.Text, out comdata) || comdata<9000)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
@@ -312,9 +312,9 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int comdata = Convert.ToInt32(OutPutJZ_1.Text);
+            int comdata;
 
-            if (comdata < 9000)
+            if (!int.TryParse(OutPutJZ_1.Text, out comdata) || comdata < 9000)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
@@ -339,9 +339,9 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int comdata = Convert.ToInt32(OutPutJZ_2.Text);
+            int comdata;
 
-            if (comdata < 9000)
+            if (!int.TryParse(OutPutJZ_2.Text, out comdata) || comdata < 9000)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;
@@ -366,9 +366,9 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int comdata = Convert.ToInt32(OutPutJZ_3.Text);
+            int comdata;
 
-            if (comdata < 9000)
+            if (!int.TryParse(OutPutJZ_3.Text, out comdata) || comdata < 9000)
             {
                 MessageBox.Show("参数错误...", "错误提示：");
                 return;

@@ -376,20 +376,40 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_setIPP");
                     Type(form, "textBox_Addr", "0");
                     Click(form, "button_setADDR");
+                    // Text that is not a whole number is refused as a value out of range is.
+                    for (int ch = 0; ch < 4; ch++)
+                    {
+                        Type(form, "OutPutJZ_" + ch, "9x00");
+                        Click(form, "button8" + (ch + 1));
+                    }
+                    Type(form, "textBox_AM08_JZ", "abc");
+                    Click(form, "button_AM08_JZ2");
+                    Type(form, "textBox_zAQWW00", "4k");
+                    Click(form, "button_AM08_JZ01");
+                    Type(form, "textBox_IP", "127.0..1");
+                    Click(form, "button_setIPP");
+                    Type(form, "textBox_GATEIP", "a.b.c.d");
+                    Click(form, "button1");
+                    Type(form, "textBox_SUBIP", "255.255.255.");
+                    Click(form, "button2");
                     Pump(1100);
                 });
-                Assert.Equal("参数错误...|参数错误...|参数错误...|数据长度超出范围...！|参数错误...！|参数错误...！|", msgs);
+                Assert.Equal("参数错误...|参数错误...|参数错误...|数据长度超出范围...！|参数错误...！|参数错误...！|"
+                    + Repeat("参数错误...|", 6) + Repeat("参数错误...！|", 3), msgs);
                 Assert.DoesNotContain(Sent(module), IsWrite);
 
-                // A time outside 200..10000 is sent as 200 rather than refused.
-                msgs = Steps(module, () =>
-                {
-                    Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked = true;
-                    Type(form, "textBox_BusErrTime", "50");
-                    Click(form, "button_setBUSERR");
-                });
-                Assert.Equal(Ok, msgs);
-                Assert.Equal(400, module.GetParam(8));
+                // A time outside 200..10000 is sent as 200 rather than refused, as is text that is not a number.
+                msgs = Steps(module,
+                    () =>
+                    {
+                        Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked = true;
+                        Type(form, "textBox_BusErrTime", "50");
+                        Click(form, "button_setBUSERR");
+                    },
+                    () => { Type(form, "textBox_BusErrTime", "40000"); Click(form, "button_setBUSERR"); },
+                    () => { Type(form, "textBox_BusErrTime", "abc"); Click(form, "button_setBUSERR"); });
+                Assert.Equal(Repeat(Ok, 3), msgs);
+                Assert.Equal(Enumerable.Repeat(Tuple.Create(8, 400), 3), ParamWrites(module));
                 Click(form, "button_SetDeviceId");
             }
         }
