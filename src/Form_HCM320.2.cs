@@ -500,6 +500,7 @@ namespace MODBUS_Tool
             }
             catch (Exception ex)
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
         }

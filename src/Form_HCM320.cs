@@ -545,7 +545,7 @@ namespace MODBUS_Tool
 
             vRegValue = (sParamentRegs[C_POS_SLAVE_ADDR]);
             // Values of 256 or more, and negative values, leave the address box unchanged.
-            if (vRegValue < 256) { textBox_Addr.Text = vRegValue.ToString(); }
+            if (vRegValue >= 0 && vRegValue < 256) { textBox_Addr.Text = vRegValue.ToString(); }
 
             UInt16 vRegValue_1 = 0;
 
@@ -749,7 +749,7 @@ namespace MODBUS_Tool
         #region SOCKET操作
         /// <summary>
         /// Sends at most len bytes of msg. If len is larger than msg, the whole array is sent.
-        /// Nothing is sent while SocketOneState is false.
+        /// Nothing is sent while SocketOneState is false. Returns false when nothing was sent.
         /// </summary>
         private bool SocketSendMsg(byte[] msg, int len)
         {
@@ -778,11 +778,17 @@ namespace MODBUS_Tool
                 SocketOneState = false;
                 ModbusSocketOne.Close();
 
-                // After Close, Connected is false, so the button is reset to blue.
+                // After Close, Connected is false, so the button is reset to blue and enabled. This
+                // runs on the timer thread, so the change goes to the UI thread without waiting.
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
             return true;
         }
