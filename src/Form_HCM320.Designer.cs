@@ -4,6 +4,13 @@ namespace MODBUS_Tool
     {
         protected override void Dispose(bool disposing)
         {
+            // A window closed while connected stops polling and releases its connection.
+            if (disposing)
+            {
+                if (vTimerOne != null) vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

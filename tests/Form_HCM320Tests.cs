@@ -415,6 +415,26 @@ namespace MODBUS_Tool.Tests
         }
 
         [Fact]
+        public void ClosingTheWindowStopsPolling()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                Form_HCM320 form = new Form_HCM320();
+                Connect(form, module);
+                // Closed just after a holding read is answered; the poll cycle would send the input read 1.5 s later.
+                int count = Sent(module).Count;
+                Assert.True(WaitFor(() => Sent(module).Count > count && Sent(module).Last()[0] == 3));
+                Pump(50);
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Pump(100);
+                int seen = Sent(module).Count;
+                Pump(2100);
+                Assert.Equal(seen, Sent(module).Count);
+            }
+        }
+
+        [Fact]
         public void WriteWhileNotConnectedAndRefusedConnect()
         {
             int port;
