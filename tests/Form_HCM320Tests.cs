@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -54,6 +58,17 @@ namespace MODBUS_Tool.Tests
         static string Repeat(string s, int n)
         {
             return string.Concat(Enumerable.Repeat(s, n));
+        }
+
+        /// <summary>Runs act and returns what the program printed meanwhile.</summary>
+        static string Printed(Action act)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try { act(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
         }
 
         [Fact]
@@ -411,6 +426,47 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal(Repeat(Ok, 3), msgs);
                 Assert.Equal(Enumerable.Repeat(Tuple.Create(8, 400), 3), ParamWrites(module));
                 Click(form, "button_SetDeviceId");
+            }
+        }
+
+        [Fact]
+        public void HungUpOrSilentModuleEndsTheConnection()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                // The module hangs up at once: the receive thread ends rather than printing empty reads.
+                TcpListener hangUp = new TcpListener(IPAddress.Loopback, 0);
+                hangUp.Start();
+                using (Form_HCM320 form = new Form_HCM320())
+                {
+                    Button bt = TypeStandInAddress(form, ((IPEndPoint)hangUp.LocalEndpoint).Port);
+                    bt.PerformClick();
+                    hangUp.AcceptSocket().Close();
+                    hangUp.Stop();
+                    Assert.DoesNotContain("第1路连接接收", Printed(() => Pump(1000)));
+                    Click(form, "button_SetDeviceId");
+                    Assert.Equal(Color.Blue, bt.BackColor);
+                    Assert.True(bt.Enabled);
+                }
+
+                // A module that never answers is given up after 200 ticks (made 20 ms here, not 500 ms, to keep
+                // the wait short): the message, then nothing printed, and the stand-in connects afterwards.
+                FieldInfo tick = typeof(Form_HCM320).GetField("C_TIMER_THR", BindingFlags.Static | BindingFlags.NonPublic);
+                object saved = tick.GetValue(null);
+                tick.SetValue(null, (ushort)20);
+                try
+                {
+                    using (Form_HCM320 form = new Form_HCM320())
+                    {
+                        form.Show();
+                        Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                        Click(form, "button_SetDeviceId");
+                        Button bt = Connect(form, module);
+                        Click(form, "button_SetDeviceId");
+                        Assert.Equal(Color.Blue, bt.BackColor);
+                    }
+                }
+                finally { tick.SetValue(null, saved); }
             }
         }
 
