@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Reflection;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -54,6 +58,17 @@ namespace MODBUS_Tool.Tests
         static string Repeat(string s, int n)
         {
             return string.Concat(Enumerable.Repeat(s, n));
+        }
+
+        /// <summary>Runs act and returns what the program printed meanwhile.</summary>
+        static string Printed(Action act)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try { act(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
         }
 
         [Fact]
@@ -376,21 +391,102 @@ namespace MODBUS_Tool.Tests
                     Click(form, "button_setIPP");
                     Type(form, "textBox_Addr", "0");
                     Click(form, "button_setADDR");
+                    // Text that is not a whole number is refused as a value out of range is.
+                    for (int ch = 0; ch < 4; ch++)
+                    {
+                        Type(form, "OutPutJZ_" + ch, "9x00");
+                        Click(form, "button8" + (ch + 1));
+                    }
+                    Type(form, "textBox_AM08_JZ", "abc");
+                    Click(form, "button_AM08_JZ2");
+                    Type(form, "textBox_zAQWW00", "4k");
+                    Click(form, "button_AM08_JZ01");
+                    Type(form, "textBox_IP", "127.0..1");
+                    Click(form, "button_setIPP");
+                    Type(form, "textBox_GATEIP", "a.b.c.d");
+                    Click(form, "button1");
+                    Type(form, "textBox_SUBIP", "255.255.255.");
+                    Click(form, "button2");
                     Pump(1100);
                 });
-                Assert.Equal("参数错误...|参数错误...|参数错误...|数据长度超出范围...！|参数错误...！|参数错误...！|", msgs);
+                Assert.Equal("参数错误...|参数错误...|参数错误...|数据长度超出范围...！|参数错误...！|参数错误...！|"
+                    + Repeat("参数错误...|", 6) + Repeat("参数错误...！|", 3), msgs);
                 Assert.DoesNotContain(Sent(module), IsWrite);
 
-                // A time outside 200..10000 is sent as 200 rather than refused.
-                msgs = Steps(module, () =>
-                {
-                    Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked = true;
-                    Type(form, "textBox_BusErrTime", "50");
-                    Click(form, "button_setBUSERR");
-                });
-                Assert.Equal(Ok, msgs);
-                Assert.Equal(400, module.GetParam(8));
+                // A time outside 200..10000 is sent as 200 rather than refused, as is text that is not a number.
+                msgs = Steps(module,
+                    () =>
+                    {
+                        Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked = true;
+                        Type(form, "textBox_BusErrTime", "50");
+                        Click(form, "button_setBUSERR");
+                    },
+                    () => { Type(form, "textBox_BusErrTime", "40000"); Click(form, "button_setBUSERR"); },
+                    () => { Type(form, "textBox_BusErrTime", "abc"); Click(form, "button_setBUSERR"); });
+                Assert.Equal(Repeat(Ok, 3), msgs);
+                Assert.Equal(Enumerable.Repeat(Tuple.Create(8, 400), 3), ParamWrites(module));
                 Click(form, "button_SetDeviceId");
+            }
+        }
+
+        [Fact]
+        public void HungUpOrSilentModuleEndsTheConnection()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                // The module hangs up at once: the receive thread ends rather than printing empty reads.
+                TcpListener hangUp = new TcpListener(IPAddress.Loopback, 0);
+                hangUp.Start();
+                using (Form_HCM320 form = new Form_HCM320())
+                {
+                    Button bt = TypeStandInAddress(form, ((IPEndPoint)hangUp.LocalEndpoint).Port);
+                    bt.PerformClick();
+                    hangUp.AcceptSocket().Close();
+                    hangUp.Stop();
+                    Assert.DoesNotContain("第1路连接接收", Printed(() => Pump(1000)));
+                    Click(form, "button_SetDeviceId");
+                    Assert.Equal(Color.Blue, bt.BackColor);
+                    Assert.True(bt.Enabled);
+                }
+
+                // A module that never answers is given up after 200 ticks (made 20 ms here, not 500 ms, to keep
+                // the wait short): the message, then nothing printed, and the stand-in connects afterwards.
+                FieldInfo tick = typeof(Form_HCM320).GetField("C_TIMER_THR", BindingFlags.Static | BindingFlags.NonPublic);
+                object saved = tick.GetValue(null);
+                tick.SetValue(null, (ushort)20);
+                try
+                {
+                    using (Form_HCM320 form = new Form_HCM320())
+                    {
+                        form.Show();
+                        Assert.Equal("连接失败...！|", ConnectToSilentModule(form));
+                        Click(form, "button_SetDeviceId");
+                        Button bt = Connect(form, module);
+                        Click(form, "button_SetDeviceId");
+                        Assert.Equal(Color.Blue, bt.BackColor);
+                    }
+                }
+                finally { tick.SetValue(null, saved); }
+            }
+        }
+
+        [Fact]
+        public void ClosingTheWindowStopsPolling()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                Form_HCM320 form = new Form_HCM320();
+                Connect(form, module);
+                // Closed just after a holding read is answered; the poll cycle would send the input read 1.5 s later.
+                int count = Sent(module).Count;
+                Assert.True(WaitFor(() => Sent(module).Count > count && Sent(module).Last()[0] == 3));
+                Pump(50);
+                form.Close();
+                Assert.True(form.IsDisposed);
+                Pump(100);
+                int seen = Sent(module).Count;
+                Pump(2100);
+                Assert.Equal(seen, Sent(module).Count);
             }
         }
 
