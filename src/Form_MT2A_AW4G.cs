@@ -1537,7 +1537,7 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Requires four dot-separated parts, each at most 255. A part that is empty, not a number
-        /// or above 65535 makes Convert.ToUInt16 throw instead of returning false.
+        /// or above 65535 fails UInt16.TryParse and returns false.
         /// </summary>
         private bool ipString_Chk(string xStr)
         {
@@ -1549,7 +1549,9 @@ namespace MODBUS_Tool
 
             for (int i = 0; i < 4; i++)
             {
-                UInt16 x_Value = Convert.ToUInt16(mVsplit[i]);
+                UInt16 x_Value;
+                if (!UInt16.TryParse(mVsplit[i], out x_Value))
+                    return false;
                 if (x_Value > 255)
                     return false;
             }

@@ -385,6 +385,13 @@ namespace MODBUS_Tool.Tests
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button_setIPP")));
                 Type(form, "textBox_SUBIP", "255.255.255.256");
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button2")));
+                // An empty or non-numeric part is refused the same way, for IP, gateway and mask.
+                Type(form, "textBox_IP", "127..0.1");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button_setIPP")));
+                Type(form, "textBox_GATEIP", "127.0.0.x");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button1")));
+                Type(form, "textBox_SUBIP", "255.255.255.");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button2")));
                 Pump(150);
                 Assert.DoesNotContain(Sent(m), r => r[0] == 16 || r[0] == 51);
             });
