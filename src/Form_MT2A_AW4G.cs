@@ -2282,7 +2282,8 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Clean up any resources being used.
+        /// Clean up any resources being used. A window closed while connected stops its poll timer
+        /// and closes its connection here.
         /// </summary>
         protected override void Dispose( bool disposing )
 		{
@@ -2292,6 +2293,11 @@ namespace MODBUS_Tool
 				{
                     components.Dispose();
                 }
+                if (vTimerOne != null)
+                    vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null)
+                    ModbusSocketOne.Close();
             }
 			base.Dispose( disposing );
 		}

@@ -102,6 +102,15 @@ namespace MODBUS_Tool.Tests
                 Assert.True(WaitFor(() => bt.BackColor == Color.Red));
                 bt.PerformClick();
                 Assert.Equal(Color.Blue, bt.BackColor);
+
+                // Closed while connected: the polling stops with the window.
+                bt.PerformClick();
+                Assert.True(WaitFor(() => bt.BackColor == Color.Red));
+                form.Close();
+                Pump(150);
+                n = Sent(module).Count;
+                Pump(1000);
+                Assert.Equal(n, Sent(module).Count);
             }
         }
 
