@@ -1122,6 +1122,7 @@ namespace MODBUS_Tool
             }
             catch (System.Exception)
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 System.Windows.Forms.MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
         }
