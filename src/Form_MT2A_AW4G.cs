@@ -990,7 +990,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Sends a copy of at most len bytes of msg. On a send error the socket is closed and
-        /// SocketOneState cleared, which ends the receive loop and stops further sends.
+        /// SocketOneState cleared, which ends the receive loop and stops further sends; the start
+        /// button turns blue and usable again (on the UI thread) and false is returned.
         /// </summary>
         private bool SocketSendMsg(byte[] msg, int len)
         {
@@ -1020,8 +1021,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
 
             return true;
