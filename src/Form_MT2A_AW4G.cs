@@ -1035,8 +1035,9 @@ namespace MODBUS_Tool
         
         /// <summary>
         /// Runs on its own background thread while SocketOneState is true. Each Receive gets a
-        /// fresh 10 KB buffer. Errors are logged and the loop continues, so it ends only after
-        /// SocketOneState is cleared, or on a read of 0 bytes (the module closed the connection).
+        /// fresh 10 KB buffer. Errors are logged; the loop ends after SocketOneState is cleared, on
+        /// a read of 0 bytes (the module closed the connection), or on an error that leaves the
+        /// socket not connected (reset or closed), after which the next send marks the link down.
         /// </summary>
         private void socketOne_ReceivedCallback()
         {
@@ -1055,6 +1056,7 @@ namespace MODBUS_Tool
                 catch (Exception E)
                 {
                     Console.WriteLine(E.Message);
+                    if (!ModbusSocketOne.Connected) break;
                 }
             }
         }
