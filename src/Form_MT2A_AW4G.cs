@@ -944,10 +944,13 @@ namespace MODBUS_Tool
         }
         /// <summary>
         /// Queues a read of only the first 80 registers. Indexes 80 to 85 of sParamentRegs (IP,
-        /// mask, gateway) keep the values from the last 86-register read.
+        /// mask, gateway) keep the values from the last 86-register read. A request the timer has
+        /// not yet sent stays in the slot instead; a write's reply re-reads the block anyway.
         /// </summary>
         private bool ReadAllParament()
         {
+            if (mUI_SendReqRegs.enable)
+                return false;
             mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28,C_PARAMENT_ORG, C_MAXHOLDING_NUM, null, 0);
             mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
@@ -1213,8 +1216,9 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// One pending request handed from the UI thread to the timer thread. There is a single
-        /// slot, so a request queued before the timer sends the previous one replaces it. The timer
-        /// sends it only when enable is set and reqLen is above 6.
+        /// slot, so a write queued before the timer sends the previous one replaces it (a read from
+        /// ReadAllParament does not). The timer sends it only when enable is set and reqLen is
+        /// above 6.
         /// </summary>
         public struct _UI_SendReqRegs
         {
@@ -1804,11 +1808,10 @@ namespace MODBUS_Tool
                 MessageBox.Show("连接没有建立...！", "错误提示：");
                 return;
             }
-            // The write only sits in the single request slot here, and ReadAllParament below
-            // replaces that slot. The modal message box between them is what gives the timer
-            // thread time to send the write first. If the box is removed or the read is moved
-            // above it, the write is lost. While an input-register poll is still unanswered, the
-            // timer holds back for up to ten ticks, about 250 ms.
+            // The write only sits in the single request slot here. ReadAllParament below leaves
+            // it there if the timer has not sent it yet (while an input-register poll is still
+            // unanswered, the timer holds back for up to ten ticks, about 250 ms); the write's
+            // reply then re-reads the block.
             WriteCfgCmd32(C_CH0_0NVALUE_ORG, 0);
             {
                 MessageBox.Show("设置成功", "提示：");
