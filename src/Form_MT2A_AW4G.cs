@@ -2108,15 +2108,21 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Called by Form_SetPara with the entered text; mParaSetFlag, set to the dialog's channel
-        /// just before, picks the channel. Non-numeric text makes Convert.ToInt32 throw. A negative
-        /// value wraps through the UInt32 cast, so −1 is sent as 4294967295.
+        /// just before, picks the channel. Text that is not an Int32 shows 参数错误 and sends nothing.
+        /// A negative value wraps through the UInt32 cast, so −1 is sent as 4294967295.
         /// </summary>
         private void callback_FromSetPara(string cmd, string msg)
         {
             if (msg == null)
                 return;
 
-            long k_Value = Convert.ToInt32(msg);
+            int x_Value;
+            if (!int.TryParse(msg, out x_Value))
+            {
+                MessageBox.Show("参数错误...！", "错误提示：");
+                return;
+            }
+            long k_Value = x_Value;
 
             switch (mParaSetFlag)
             {
@@ -2184,7 +2190,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Expects exactly two strings and ignores anything else. msg[0] goes through
-        /// MyUtil.getFAMA_Value; msg[1] must be an unsigned integer, or Convert.ToUInt32 throws.
+        /// MyUtil.getFAMA_Value; msg[1] must be an unsigned integer, or 参数错误 is shown and nothing
+        /// is sent.
         /// </summary>
         private void callback_FromFullPara(string cmd, string[] msg)
         {
@@ -2196,7 +2203,12 @@ namespace MODBUS_Tool
                 return;
 
             UInt32 xValue = MyUtil.getFAMA_Value(msg[0]);
-            UInt32 k_Value = Convert.ToUInt32(msg[1]);
+            UInt32 k_Value;
+            if (!UInt32.TryParse(msg[1], out k_Value))
+            {
+                MessageBox.Show("参数错误...！", "错误提示：");
+                return;
+            }
 
             switch (mParaFullFlag)
             {

@@ -389,6 +389,15 @@ namespace MODBUS_Tool.Tests
                 {
                     Type(dlg, "textBox_FAMA", "1000");
                     Assert.Equal("请配置参数...|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
+                    // A code that is not a number is refused.
+                    Type(dlg, "textBox_FAMAValue", "90a0");
+                    Assert.Equal("参数错误...！|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
+                }
+                Click(form, "btKEY_CH1_MH");
+                using (Form_SetPara dlg = Application.OpenForms.OfType<Form_SetPara>().Single())
+                {
+                    Type(dlg, "textBox_ZeroValue", "15o0");
+                    Assert.Equal("参数错误...！|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
                 }
                 Type(form, "textBox_IP", "127.0.0");
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button_setIPP")));
