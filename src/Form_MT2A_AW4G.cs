@@ -944,10 +944,13 @@ namespace MODBUS_Tool
         }
         /// <summary>
         /// Queues a read of only the first 80 registers. Indexes 80 to 85 of sParamentRegs (IP,
-        /// mask, gateway) keep the values from the last 86-register read.
+        /// mask, gateway) keep the values from the last 86-register read. A request the timer has
+        /// not yet sent stays in the slot instead; a write's reply re-reads the block anyway.
         /// </summary>
         private bool ReadAllParament()
         {
+            if (mUI_SendReqRegs.enable)
+                return false;
             mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28,C_PARAMENT_ORG, C_MAXHOLDING_NUM, null, 0);
             mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
@@ -990,7 +993,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Sends a copy of at most len bytes of msg. On a send error the socket is closed and
-        /// SocketOneState cleared, which ends the receive loop and stops further sends.
+        /// SocketOneState cleared, which ends the receive loop and stops further sends; the start
+        /// button turns blue and usable again (on the UI thread) and false is returned.
         /// </summary>
         private bool SocketSendMsg(byte[] msg, int len)
         {
@@ -1020,8 +1024,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
 
             return true;
@@ -1029,8 +1038,9 @@ namespace MODBUS_Tool
         
         /// <summary>
         /// Runs on its own background thread while SocketOneState is true. Each Receive gets a
-        /// fresh 10 KB buffer. Errors are logged and the loop continues, so it ends only after
-        /// SocketOneState is cleared, or on a read of 0 bytes (the module closed the connection).
+        /// fresh 10 KB buffer. Errors are logged; the loop ends after SocketOneState is cleared, on
+        /// a read of 0 bytes (the module closed the connection), or on an error that leaves the
+        /// socket not connected (reset or closed), after which the next send marks the link down.
         /// </summary>
         private void socketOne_ReceivedCallback()
         {
@@ -1049,6 +1059,7 @@ namespace MODBUS_Tool
                 catch (Exception E)
                 {
                     Console.WriteLine(E.Message);
+                    if (!ModbusSocketOne.Connected) break;
                 }
             }
         }
@@ -1122,6 +1133,7 @@ namespace MODBUS_Tool
             }
             catch (System.Exception)
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 System.Windows.Forms.MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
         }
@@ -1204,8 +1216,9 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// One pending request handed from the UI thread to the timer thread. There is a single
-        /// slot, so a request queued before the timer sends the previous one replaces it. The timer
-        /// sends it only when enable is set and reqLen is above 6.
+        /// slot, so a write queued before the timer sends the previous one replaces it (a read from
+        /// ReadAllParament does not). The timer sends it only when enable is set and reqLen is
+        /// above 6.
         /// </summary>
         public struct _UI_SendReqRegs
         {
@@ -1537,7 +1550,7 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Requires four dot-separated parts, each at most 255. A part that is empty, not a number
-        /// or above 65535 makes Convert.ToUInt16 throw instead of returning false.
+        /// or above 65535 fails UInt16.TryParse and returns false.
         /// </summary>
         private bool ipString_Chk(string xStr)
         {
@@ -1549,7 +1562,9 @@ namespace MODBUS_Tool
 
             for (int i = 0; i < 4; i++)
             {
-                UInt16 x_Value = Convert.ToUInt16(mVsplit[i]);
+                UInt16 x_Value;
+                if (!UInt16.TryParse(mVsplit[i], out x_Value))
+                    return false;
                 if (x_Value > 255)
                     return false;
             }
@@ -1793,11 +1808,10 @@ namespace MODBUS_Tool
                 MessageBox.Show("连接没有建立...！", "错误提示：");
                 return;
             }
-            // The write only sits in the single request slot here, and ReadAllParament below
-            // replaces that slot. The modal message box between them is what gives the timer
-            // thread time to send the write first. If the box is removed or the read is moved
-            // above it, the write is lost. While an input-register poll is still unanswered, the
-            // timer holds back for up to ten ticks, about 250 ms.
+            // The write only sits in the single request slot here. ReadAllParament below leaves
+            // it there if the timer has not sent it yet (while an input-register poll is still
+            // unanswered, the timer holds back for up to ten ticks, about 250 ms); the write's
+            // reply then re-reads the block.
             WriteCfgCmd32(C_CH0_0NVALUE_ORG, 0);
             {
                 MessageBox.Show("设置成功", "提示：");
@@ -2094,15 +2108,21 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Called by Form_SetPara with the entered text; mParaSetFlag, set to the dialog's channel
-        /// just before, picks the channel. Non-numeric text makes Convert.ToInt32 throw. A negative
-        /// value wraps through the UInt32 cast, so −1 is sent as 4294967295.
+        /// just before, picks the channel. Text that is not an Int32 shows 参数错误 and sends nothing.
+        /// A negative value wraps through the UInt32 cast, so −1 is sent as 4294967295.
         /// </summary>
         private void callback_FromSetPara(string cmd, string msg)
         {
             if (msg == null)
                 return;
 
-            long k_Value = Convert.ToInt32(msg);
+            int x_Value;
+            if (!int.TryParse(msg, out x_Value))
+            {
+                MessageBox.Show("参数错误...！", "错误提示：");
+                return;
+            }
+            long k_Value = x_Value;
 
             switch (mParaSetFlag)
             {
@@ -2170,7 +2190,8 @@ namespace MODBUS_Tool
 
         /// <summary>
         /// Expects exactly two strings and ignores anything else. msg[0] goes through
-        /// MyUtil.getFAMA_Value; msg[1] must be an unsigned integer, or Convert.ToUInt32 throws.
+        /// MyUtil.getFAMA_Value; msg[1] must be an unsigned integer, or 参数错误 is shown and nothing
+        /// is sent.
         /// </summary>
         private void callback_FromFullPara(string cmd, string[] msg)
         {
@@ -2182,7 +2203,12 @@ namespace MODBUS_Tool
                 return;
 
             UInt32 xValue = MyUtil.getFAMA_Value(msg[0]);
-            UInt32 k_Value = Convert.ToUInt32(msg[1]);
+            UInt32 k_Value;
+            if (!UInt32.TryParse(msg[1], out k_Value))
+            {
+                MessageBox.Show("参数错误...！", "错误提示：");
+                return;
+            }
 
             switch (mParaFullFlag)
             {
@@ -2280,7 +2306,8 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Clean up any resources being used.
+        /// Clean up any resources being used. A window closed while connected stops its poll timer
+        /// and closes its connection here.
         /// </summary>
         protected override void Dispose( bool disposing )
 		{
@@ -2290,6 +2317,11 @@ namespace MODBUS_Tool
 				{
                     components.Dispose();
                 }
+                if (vTimerOne != null)
+                    vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null)
+                    ModbusSocketOne.Close();
             }
 			base.Dispose( disposing );
 		}

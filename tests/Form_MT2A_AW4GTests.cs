@@ -102,6 +102,15 @@ namespace MODBUS_Tool.Tests
                 Assert.True(WaitFor(() => bt.BackColor == Color.Red));
                 bt.PerformClick();
                 Assert.Equal(Color.Blue, bt.BackColor);
+
+                // Closed while connected: the polling stops with the window.
+                bt.PerformClick();
+                Assert.True(WaitFor(() => bt.BackColor == Color.Red));
+                form.Close();
+                Pump(150);
+                n = Sent(module).Count;
+                Pump(1000);
+                Assert.Equal(n, Sent(module).Count);
             }
         }
 
@@ -380,10 +389,26 @@ namespace MODBUS_Tool.Tests
                 {
                     Type(dlg, "textBox_FAMA", "1000");
                     Assert.Equal("请配置参数...|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
+                    // A code that is not a number is refused.
+                    Type(dlg, "textBox_FAMAValue", "90a0");
+                    Assert.Equal("参数错误...！|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
+                }
+                Click(form, "btKEY_CH1_MH");
+                using (Form_SetPara dlg = Application.OpenForms.OfType<Form_SetPara>().Single())
+                {
+                    Type(dlg, "textBox_ZeroValue", "15o0");
+                    Assert.Equal("参数错误...！|", Messages(1, () => Click(dlg, "btKEY_WritePara")));
                 }
                 Type(form, "textBox_IP", "127.0.0");
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button_setIPP")));
                 Type(form, "textBox_SUBIP", "255.255.255.256");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button2")));
+                // An empty or non-numeric part is refused the same way, for IP, gateway and mask.
+                Type(form, "textBox_IP", "127..0.1");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button_setIPP")));
+                Type(form, "textBox_GATEIP", "127.0.0.x");
+                Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button1")));
+                Type(form, "textBox_SUBIP", "255.255.255.");
                 Assert.Equal("参数错误...！|", Messages(1, () => Click(form, "button2")));
                 Pump(150);
                 Assert.DoesNotContain(Sent(m), r => r[0] == 16 || r[0] == 51);
