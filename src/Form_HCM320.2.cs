@@ -1277,8 +1277,10 @@ namespace MODBUS_Tool
 
             if (textBox_Addr != null && textBox_Addr.Text.Length < 4 && textBox_Addr.Text.Length > 0)
             {
-                UInt16 value = Convert.ToUInt16(textBox_Addr.Text);
-                // The new device address must be between 1 and 255. It is sent as one register
+                UInt16 value;
+                UInt16.TryParse(textBox_Addr.Text, out value);
+                // The new device address must be between 1 and 255 (text that is not a number
+                // parses as 0 and is refused). It is sent as one register
                 // with a zero high byte to register 2.
                 if (value < 1 || value > 0xff)
                 {
