@@ -6,6 +6,14 @@ namespace MODBUS_Tool
 
         protected override void Dispose(bool disposing)
         {
+            if (disposing)
+            {
+                // Closed while connected: the poll stops and the connection ends, flag first so
+                // the receive loop stops.
+                if (vTimerOne != null) vTimerOne.Stop();
+                SocketOneState = false;
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
+            }
             if (disposing && (components != null))
             {
                 components.Dispose();

@@ -620,8 +620,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (ModbusSocketOne.Connected == false)
                 {
-                    bt_startTCP1.BackColor = Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
             return true;
         }

@@ -712,8 +712,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
             return true;
         }
@@ -776,8 +781,8 @@ namespace MODBUS_Tool
         private void socketOne_ReceivedCallback()
         {
             // Runs on its own background thread per connection. It ends when SocketOneState is
-            // cleared, by a disconnect or a failed send, or when a read returns 0 bytes (the
-            // module closed the connection). Exceptions, including those from a
+            // cleared, by a disconnect, a failed send or closing the window, or when a read returns
+            // 0 bytes (the module closed the connection). Exceptions, including those from a
             // closed socket, are logged and the flag is checked again. Bytes go to mModbusTCP_Conn
             // as they arrive, and message framing is left to decodeModbusTcpMsg.
             while (SocketOneState)

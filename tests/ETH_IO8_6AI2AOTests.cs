@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -43,6 +47,46 @@ namespace MODBUS_Tool.Tests
         }
 
         static Color Lamp(Form form, string name) { return Ctl<Button>(form, name).BackColor; }
+
+        /// <summary>
+        /// A module that takes the connection and, before any reply, drops it at once (reset) or
+        /// stops sending (shuts its side down and goes on reading).
+        /// </summary>
+        static TcpListener DroppingModule(bool reset)
+        {
+            TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
+            dropping.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    Socket s = dropping.AcceptSocket();
+                    // Once the window has finished its connect click (button grey and disabled).
+                    Thread.Sleep(300);
+                    if (reset)
+                        s.LingerState = new LingerOption(true, 0);
+                    else
+                    {
+                        s.Shutdown(SocketShutdown.Send);
+                        while (s.Receive(new byte[1024]) > 0) { }
+                    }
+                    s.Close();
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return dropping;
+        }
+
+        /// <summary>What the program prints while the test pumps for ms.</summary>
+        static string PrintedWhilePumping(int ms)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try { Pump(ms); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
+        }
 
         static int[] Modes(Form form)
         {
@@ -313,6 +357,63 @@ namespace MODBUS_Tool.Tests
                     Assert.True(Has(module, 16, 0, 7, 0, 1, 2, 0x01, 0x41));
                     Assert.Equal(0, module.HoldingRegs[6]);
                 });
+            }
+        }
+
+        [Fact]
+        public void ModuleThatDropsTheLinkLeavesConnectUsable()
+        {
+            TcpListener halfClosed = DroppingModule(false);
+            TcpListener reset = DroppingModule(true);
+            try
+            {
+                using (ModuleStandIn module = new ModuleStandIn(0))
+                using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
+                {
+                    // The module stops sending: the read of 0 bytes ends the receive thread, so
+                    // nothing is printed, and 断开连接 works.
+                    Button bt = TypeStandInAddress(form, ((IPEndPoint)halfClosed.LocalEndpoint).Port);
+                    string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(500); });
+                    Assert.Equal("", msgs);
+                    Assert.Equal("", PrintedWhilePumping(300));
+                    Click(form, "button_SetDeviceId");
+                    Assert.True(bt.Enabled);
+                    Assert.Equal(Color.Blue, bt.BackColor);
+
+                    // The module resets the link: the next send fails, and the window is
+                    // disconnected, blue, with the button usable; nothing printed after it.
+                    Type(form, "tp_port1", ((IPEndPoint)reset.LocalEndpoint).Port.ToString());
+                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 5000); Pump(200); });
+                    Assert.Equal("", msgs);
+                    Assert.True(bt.Enabled);
+                    Assert.Equal(Color.Blue, bt.BackColor);
+                    Assert.Equal("", PrintedWhilePumping(300));
+
+                    Type(form, "tp_port1", module.Port.ToString());
+                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); });
+                    Assert.Equal("", msgs);
+                    Assert.Equal(Color.Red, bt.BackColor);
+                    Click(form, "button_SetDeviceId");
+                }
+            }
+            finally { halfClosed.Stop(); reset.Stop(); }
+        }
+
+        [Fact]
+        public void ClosingWhileConnectedStopsPolling()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO();
+                Button bt = TypeStandInAddress(form, module.Port);
+                string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); });
+                Assert.Equal("", msgs);
+                form.Close();
+                Pump(200);
+                int count = Sent(module).Count;
+                // Longer than the 2.5 s wait for a reply, which a closed window never clears.
+                Assert.Equal("", PrintedWhilePumping(3000));
+                Assert.Equal(count, Sent(module).Count);
             }
         }
     }

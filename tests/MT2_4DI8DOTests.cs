@@ -1,7 +1,11 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.IO;
 using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -54,6 +58,46 @@ namespace MODBUS_Tool.Tests
                 });
                 Pump(300);
             });
+        }
+
+        /// <summary>
+        /// A module that takes the connection and, before any reply, drops it at once (reset) or
+        /// stops sending (shuts its side down and goes on reading).
+        /// </summary>
+        private static TcpListener DroppingModule(bool reset)
+        {
+            TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
+            dropping.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    Socket s = dropping.AcceptSocket();
+                    // Once the window has finished its connect click (button grey and disabled).
+                    Thread.Sleep(300);
+                    if (reset)
+                        s.LingerState = new LingerOption(true, 0);
+                    else
+                    {
+                        s.Shutdown(SocketShutdown.Send);
+                        while (s.Receive(new byte[1024]) > 0) { }
+                    }
+                    s.Close();
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return dropping;
+        }
+
+        /// <summary>What the program prints while the test pumps for ms.</summary>
+        private static string PrintedWhilePumping(int ms)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try { Pump(ms); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
         }
 
         [Fact]
@@ -330,6 +374,58 @@ namespace MODBUS_Tool.Tests
                 Connect(form, module);
                 Assert.True(WaitFor(() => Requests(module, 1).Length > 0 && Requests(module, 2).Length > 0));
                 Disconnect(form);
+            }
+        }
+
+        [Fact]
+        public void ModuleThatDropsTheLinkLeavesConnectUsable()
+        {
+            TcpListener halfClosed = DroppingModule(false);
+            TcpListener reset = DroppingModule(true);
+            try
+            {
+                using (ModuleStandIn module = new ModuleStandIn(0))
+                using (MT2_4DI8DO form = new MT2_4DI8DO())
+                {
+                    // The module stops sending: the read of 0 bytes ends the receive thread, so
+                    // nothing is printed, and 断开连接 works.
+                    Button bt = TypeStandInAddress(form, ((IPEndPoint)halfClosed.LocalEndpoint).Port);
+                    string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(500); });
+                    Assert.Equal("", msgs);
+                    Assert.Equal("", PrintedWhilePumping(300));
+                    Click(form, "button_SetDeviceId");
+                    Assert.True(bt.Enabled);
+                    Assert.Equal(Color.Blue, bt.BackColor);
+
+                    // The module resets the link: the next send fails, and the window is
+                    // disconnected, blue, with the button usable; nothing printed after it.
+                    Type(form, "tp_port1", ((IPEndPoint)reset.LocalEndpoint).Port.ToString());
+                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 5000); Pump(200); });
+                    Assert.Equal("", msgs);
+                    Assert.True(bt.Enabled);
+                    Assert.Equal(Color.Blue, bt.BackColor);
+                    Assert.Equal("", PrintedWhilePumping(300));
+
+                    Connect(form, module);
+                    Assert.True(WaitFor(() => Requests(module, 1).Length > 0));
+                    Disconnect(form);
+                }
+            }
+            finally { halfClosed.Stop(); reset.Stop(); }
+        }
+
+        [Fact]
+        public void ClosingWhileConnectedStopsPolling()
+        {
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            {
+                MT2_4DI8DO form = new MT2_4DI8DO();
+                Connect(form, module);
+                form.Close();
+                Pump(200);
+                int count = Sent(module).Count;
+                Assert.Equal("", PrintedWhilePumping(1000));
+                Assert.Equal(count, Sent(module).Count);
             }
         }
     }
