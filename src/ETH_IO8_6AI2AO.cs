@@ -1185,7 +1185,8 @@ namespace MODBUS_Tool
                 MessageBox.Show("参数错误...！", "错误提示：");
                 return;
             }
-            UInt16 tmp = Convert.ToUInt16(textBox_Addr.Text);
+            UInt16 tmp;
+            UInt16.TryParse(textBox_Addr.Text, out tmp);
             if (tmp < 1 || tmp > 255)
             {
                 MessageBox.Show("参数错误...！", "错误提示：");
@@ -1217,7 +1218,8 @@ namespace MODBUS_Tool
             }
             for (int ii = 0; ii < 4; ii++)
             {
-                 UInt16  tmp = Convert.ToUInt16(strIP[ii]);
+                 UInt16  tmp;
+                 if (!UInt16.TryParse(strIP[ii], out tmp)) return false;
                  if (tmp > 255)
                  {
                      return false;
@@ -1341,11 +1343,12 @@ namespace MODBUS_Tool
                 return;
             } 
             // At least two characters are required, so single-digit entries are rejected.
-            // Out-of-range values become 200. The range accepted here, 200–10000, is narrower than
-            // the 200–60000 that parament_UI_set displays.
+            // Out-of-range or non-numeric values become 200. The range accepted here, 200–10000,
+            // is narrower than the 200–60000 that parament_UI_set displays.
             if (textBox_BusErrTime.Text != null && textBox_BusErrTime.Text.Length > 1)
             {
-                int tmp = Convert.ToInt16(textBox_BusErrTime.Text);
+                int tmp;
+                int.TryParse(textBox_BusErrTime.Text, out tmp);
                 if (tmp > 10000 || tmp < 200)
                 {
                     tmp = 200;

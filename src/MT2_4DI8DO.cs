@@ -1225,7 +1225,7 @@ namespace MODBUS_Tool
                 // The text must be 1 to 3 characters, then 1..255; it is sent as one big-endian
                 // word to register 2.
                 ushort argValue;
-                argValue = Convert.ToUInt16(textBox_Addr.Text);
+                UInt16.TryParse(textBox_Addr.Text, out argValue);
                 if (argValue < 1 || argValue>255)
                 {
                     MessageBox.Show("参数错误...！", "错误提示：");
@@ -1268,7 +1268,7 @@ namespace MODBUS_Tool
             for (int i = 0; i < 4; i++)
             {
                 ushort hvalue;
-                hvalue = Convert.ToUInt16(xstr1[i]);
+                if (!UInt16.TryParse(xstr1[i], out hvalue)) return false;
                 if (hvalue > 255)
                 {
                     return false;
@@ -1392,7 +1392,7 @@ namespace MODBUS_Tool
                 // shifted up one bit, and bit 0 is set for reset. For example, 500 with reset
                 // gives 1001 = 0x03E9, sent to register 8.
                 int htemp1;
-                htemp1 = Convert.ToInt16(textBox_BusErrTime.Text);
+                int.TryParse(textBox_BusErrTime.Text, out htemp1);
                 if (htemp1 > 10000 || htemp1 < 200)
                 {
                     htemp1 = 200;

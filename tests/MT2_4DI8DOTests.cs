@@ -331,13 +331,23 @@ namespace MODBUS_Tool.Tests
                 msgs += ClosingMessages(() => { Click(form, "button_setIPP"); Pump(200); });
                 Type(form, "textBox_SUBIP", "255.255.0");
                 msgs += ClosingMessages(() => { Click(form, "button2"); Pump(200); });
-                Assert.Equal("参数错误...！|参数错误...！|参数错误...！|参数错误...！|", msgs);
+                // An empty or non-numeric part is refused like an out-of-range one.
+                Type(form, "textBox_IP", "10.1..3");
+                msgs += ClosingMessages(() => { Click(form, "button_setIPP"); Pump(200); });
+                Type(form, "textBox_GATEIP", "10.a.2.254");
+                msgs += ClosingMessages(() => { Click(form, "button1"); Pump(200); });
+                Assert.Equal("参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...！|参数错误...！|", msgs);
                 Pump(200);
                 Assert.Empty(Requests(module, 51));
 
                 // A time outside 200..10000 is sent as 200.
                 Ctl<CheckBox>(form, "checkBox_BusErrHold").Checked = true;
                 Type(form, "textBox_BusErrTime", "20000");
+                Assert.Equal("参数设置成功！|", PressSetting(form, module, "button_setBUSERR"));
+                Assert.Equal(400, module.Params[8]);
+                Assert.Equal("200", Ctl<TextBox>(form, "textBox_BusErrTime").Text);
+                lock (module) module.Params[8] = 0;
+                Type(form, "textBox_BusErrTime", "40000");
                 Assert.Equal("参数设置成功！|", PressSetting(form, module, "button_setBUSERR"));
                 Assert.Equal(400, module.Params[8]);
                 Assert.Equal("200", Ctl<TextBox>(form, "textBox_BusErrTime").Text);
