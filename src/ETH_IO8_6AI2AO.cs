@@ -937,7 +937,10 @@ namespace MODBUS_Tool
                 mUI_SendReqRegs.enable = false;
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
                 vTimerOne.Enabled = true;
             }
             //闭环
@@ -1071,6 +1074,7 @@ namespace MODBUS_Tool
             }
             catch(Exception )
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
                 return;
             }

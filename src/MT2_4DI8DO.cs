@@ -542,45 +542,45 @@ namespace MODBUS_Tool
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH5.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[4] = 0;
             }
             else
             {
                 cbBOX_CH5.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[4] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH6.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[5] = 0;
             }
             else
             {
                 cbBOX_CH6.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[5] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH7.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[6] = 0;
             }
             else
             {
                 cbBOX_CH7.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[6] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH8.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[7] = 0;
             }
             else
             {
                 cbBOX_CH8.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[7] = 1;
             }
             //------------
 
@@ -1002,7 +1002,10 @@ namespace MODBUS_Tool
                 mUI_SendReqRegs.enable = false;
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
 
                 vTimerOne.Enabled = true;
             }
@@ -1107,6 +1110,7 @@ namespace MODBUS_Tool
             }
             catch (Exception)
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
         }
