@@ -620,8 +620,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (ModbusSocketOne.Connected == false)
                 {
-                    bt_startTCP1.BackColor = Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
             return true;
         }
@@ -932,7 +937,10 @@ namespace MODBUS_Tool
                 mUI_SendReqRegs.enable = false;
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
                 vTimerOne.Enabled = true;
             }
             //闭环
@@ -1066,6 +1074,7 @@ namespace MODBUS_Tool
             }
             catch(Exception )
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
                 return;
             }
@@ -1180,7 +1189,8 @@ namespace MODBUS_Tool
                 MessageBox.Show("参数错误...！", "错误提示：");
                 return;
             }
-            UInt16 tmp = Convert.ToUInt16(textBox_Addr.Text);
+            UInt16 tmp;
+            UInt16.TryParse(textBox_Addr.Text, out tmp);
             if (tmp < 1 || tmp > 255)
             {
                 MessageBox.Show("参数错误...！", "错误提示：");
@@ -1212,7 +1222,8 @@ namespace MODBUS_Tool
             }
             for (int ii = 0; ii < 4; ii++)
             {
-                 UInt16  tmp = Convert.ToUInt16(strIP[ii]);
+                 UInt16  tmp;
+                 if (!UInt16.TryParse(strIP[ii], out tmp)) return false;
                  if (tmp > 255)
                  {
                      return false;
@@ -1336,11 +1347,12 @@ namespace MODBUS_Tool
                 return;
             } 
             // At least two characters are required, so single-digit entries are rejected.
-            // Out-of-range values become 200. The range accepted here, 200–10000, is narrower than
-            // the 200–60000 that parament_UI_set displays.
+            // Out-of-range or non-numeric values become 200. The range accepted here, 200–10000,
+            // is narrower than the 200–60000 that parament_UI_set displays.
             if (textBox_BusErrTime.Text != null && textBox_BusErrTime.Text.Length > 1)
             {
-                int tmp = Convert.ToInt16(textBox_BusErrTime.Text);
+                int tmp;
+                int.TryParse(textBox_BusErrTime.Text, out tmp);
                 if (tmp > 10000 || tmp < 200)
                 {
                     tmp = 200;

@@ -542,45 +542,45 @@ namespace MODBUS_Tool
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH5.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[4] = 0;
             }
             else
             {
                 cbBOX_CH5.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[4] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH6.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[5] = 0;
             }
             else
             {
                 cbBOX_CH6.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[5] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH7.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[6] = 0;
             }
             else
             {
                 cbBOX_CH7.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[6] = 1;
             }
             temp1 = (ushort)(temp1 >> 2);
             if ((temp1 & 0x03) == 0)
             {
                 cbBOX_CH8.SelectedIndex = 0;
-                sAD_Type[3] = 0;
+                sAD_Type[7] = 0;
             }
             else
             {
                 cbBOX_CH8.SelectedIndex = 1;
-                sAD_Type[3] = 1;
+                sAD_Type[7] = 1;
             }
             //------------
 
@@ -712,8 +712,13 @@ namespace MODBUS_Tool
                 ModbusSocketOne.Close();
                 if (!ModbusSocketOne.Connected)
                 {
-                    bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                    this.BeginInvoke(new MethodInvoker(delegate ()
+                    {
+                        bt_startTCP1.BackColor = System.Drawing.Color.Blue;
+                        bt_startTCP1.Enabled = true;
+                    }));
                 }
+                return false;
             }
             return true;
         }
@@ -776,8 +781,8 @@ namespace MODBUS_Tool
         private void socketOne_ReceivedCallback()
         {
             // Runs on its own background thread per connection. It ends when SocketOneState is
-            // cleared, by a disconnect or a failed send, or when a read returns 0 bytes (the
-            // module closed the connection). Exceptions, including those from a
+            // cleared, by a disconnect, a failed send or closing the window, or when a read returns
+            // 0 bytes (the module closed the connection). Exceptions, including those from a
             // closed socket, are logged and the flag is checked again. Bytes go to mModbusTCP_Conn
             // as they arrive, and message framing is left to decodeModbusTcpMsg.
             while (SocketOneState)
@@ -997,7 +1002,10 @@ namespace MODBUS_Tool
                 mUI_SendReqRegs.enable = false;
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
 
                 vTimerOne.Enabled = true;
             }
@@ -1102,6 +1110,7 @@ namespace MODBUS_Tool
             }
             catch (Exception)
             {
+                if (ModbusSocketOne != null) ModbusSocketOne.Close();
                 MessageBox.Show("IP或者端口号错误...", "错误提示：");
             }
         }
@@ -1220,7 +1229,7 @@ namespace MODBUS_Tool
                 // The text must be 1 to 3 characters, then 1..255; it is sent as one big-endian
                 // word to register 2.
                 ushort argValue;
-                argValue = Convert.ToUInt16(textBox_Addr.Text);
+                UInt16.TryParse(textBox_Addr.Text, out argValue);
                 if (argValue < 1 || argValue>255)
                 {
                     MessageBox.Show("参数错误...！", "错误提示：");
@@ -1263,7 +1272,7 @@ namespace MODBUS_Tool
             for (int i = 0; i < 4; i++)
             {
                 ushort hvalue;
-                hvalue = Convert.ToUInt16(xstr1[i]);
+                if (!UInt16.TryParse(xstr1[i], out hvalue)) return false;
                 if (hvalue > 255)
                 {
                     return false;
@@ -1387,7 +1396,7 @@ namespace MODBUS_Tool
                 // shifted up one bit, and bit 0 is set for reset. For example, 500 with reset
                 // gives 1001 = 0x03E9, sent to register 8.
                 int htemp1;
-                htemp1 = Convert.ToInt16(textBox_BusErrTime.Text);
+                int.TryParse(textBox_BusErrTime.Text, out htemp1);
                 if (htemp1 > 10000 || htemp1 < 200)
                 {
                     htemp1 = 200;
