@@ -359,7 +359,10 @@ namespace MODBUS_Tool
                 // The wait is set before the send: a reply that comes back at once clears it.
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
 
                 vTimerOne.Enabled = true;
                 return;

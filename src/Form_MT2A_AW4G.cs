@@ -818,7 +818,10 @@ namespace MODBUS_Tool
                 {
                     vTimerOne.Enabled = false;
                     mUI_SendReqRegs.enable = false;
-                    SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                    // One read of the buffer, sent with its own length, so a press on the UI thread
+                    // meanwhile cannot pair a new buffer with the old length.
+                    byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                    SocketSendMsg(reqBuf, reqBuf.Length);
                     mModbusReqReg.cntTime = 0;
 
                     sModbusCmdStep = 1;

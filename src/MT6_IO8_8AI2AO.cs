@@ -1158,7 +1158,10 @@ namespace MODBUS_Tool
                 mUI_SendReqRegs.enable = false;
                 mModbusReqReg.cntTime = 0;
                 sModbusCmdStep = 1;
-                SocketSendMsg(mUI_SendReqRegs.reqBuf, mUI_SendReqRegs.reqLen);
+                // One read of the buffer, sent with its own length, so a press on the UI thread
+                // meanwhile cannot pair a new buffer with the old length.
+                byte[] reqBuf = mUI_SendReqRegs.reqBuf;
+                SocketSendMsg(reqBuf, reqBuf.Length);
                 vTimerOne.Enabled = true;
             }
             else
