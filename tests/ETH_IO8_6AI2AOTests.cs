@@ -48,46 +48,6 @@ namespace MODBUS_Tool.Tests
 
         static Color Lamp(Form form, string name) { return Ctl<Button>(form, name).BackColor; }
 
-        /// <summary>
-        /// A module that takes the connection and, before any reply, drops it at once (reset) or
-        /// stops sending (shuts its side down and goes on reading).
-        /// </summary>
-        static TcpListener DroppingModule(bool reset)
-        {
-            TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
-            dropping.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    Socket s = dropping.AcceptSocket();
-                    // Once the window has finished its connect click (button grey and disabled).
-                    Thread.Sleep(300);
-                    if (reset)
-                        s.LingerState = new LingerOption(true, 0);
-                    else
-                    {
-                        s.Shutdown(SocketShutdown.Send);
-                        while (s.Receive(new byte[1024]) > 0) { }
-                    }
-                    s.Close();
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
-            return dropping;
-        }
-
-        /// <summary>What the program prints while the test pumps for ms.</summary>
-        static string PrintedWhilePumping(int ms)
-        {
-            TextWriter console = Console.Out;
-            StringWriter printed = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(printed));
-            try { Pump(ms); }
-            finally { Console.SetOut(console); }
-            return printed.ToString();
-        }
-
         static int[] Modes(Form form)
         {
             return Enumerable.Range(1, 6).Select(i => Ctl<ComboBox>(form, "cbBOX_CH" + i).SelectedIndex).ToArray();
@@ -363,40 +323,16 @@ namespace MODBUS_Tool.Tests
         [Fact]
         public void ModuleThatDropsTheLinkLeavesConnectUsable()
         {
-            TcpListener halfClosed = DroppingModule(false);
-            TcpListener reset = DroppingModule(true);
-            try
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
             {
-                using (ModuleStandIn module = new ModuleStandIn(0))
-                using (ETH_IO8_6AI2AO form = new ETH_IO8_6AI2AO())
-                {
-                    // The module stops sending: the read of 0 bytes ends the receive thread, so
-                    // nothing is printed, and 断开连接 works.
-                    Button bt = TypeStandInAddress(form, ((IPEndPoint)halfClosed.LocalEndpoint).Port);
-                    string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(500); });
-                    Assert.Equal("", msgs);
-                    Assert.Equal("", PrintedWhilePumping(300));
-                    Click(form, "button_SetDeviceId");
-                    Assert.True(bt.Enabled);
-                    Assert.Equal(Color.Blue, bt.BackColor);
-
-                    // The module resets the link: the next send fails, and the window is
-                    // disconnected, blue, with the button usable; nothing printed after it.
-                    Type(form, "tp_port1", ((IPEndPoint)reset.LocalEndpoint).Port.ToString());
-                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 5000); Pump(200); });
-                    Assert.Equal("", msgs);
-                    Assert.True(bt.Enabled);
-                    Assert.Equal(Color.Blue, bt.BackColor);
-                    Assert.Equal("", PrintedWhilePumping(300));
-
-                    Type(form, "tp_port1", module.Port.ToString());
-                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); });
-                    Assert.Equal("", msgs);
-                    Assert.Equal(Color.Red, bt.BackColor);
-                    Click(form, "button_SetDeviceId");
-                }
+                ConnectToDroppingModules(form);
+                Button bt = Ctl<Button>(form, "bt_startTCP1");
+                Type(form, "tp_port1", module.Port.ToString());
+                Assert.Equal("", ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.BackColor == Color.Red && Sent(module).Any(p => p[0] == 1)); }));
+                Assert.Equal(Color.Red, bt.BackColor);
+                Click(form, "button_SetDeviceId");
             }
-            finally { halfClosed.Stop(); reset.Stop(); }
         }
 
         [Fact]
@@ -412,7 +348,7 @@ namespace MODBUS_Tool.Tests
                 Pump(200);
                 int count = Sent(module).Count;
                 // Longer than the 2.5 s wait for a reply, which a closed window never clears.
-                Assert.Equal("", PrintedWhilePumping(3000));
+                Assert.Equal("", Printed(() => Pump(3000)));
                 Assert.Equal(count, Sent(module).Count);
             }
         }

@@ -60,17 +60,6 @@ namespace MODBUS_Tool.Tests
             return string.Concat(Enumerable.Repeat(s, n));
         }
 
-        /// <summary>Runs act and returns what the program printed meanwhile.</summary>
-        static string Printed(Action act)
-        {
-            TextWriter console = Console.Out;
-            StringWriter printed = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(printed));
-            try { act(); }
-            finally { Console.SetOut(console); }
-            return printed.ToString();
-        }
-
         [Fact]
         public void ConnectPollsAndBothButtonsDisconnect()
         {

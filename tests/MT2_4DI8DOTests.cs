@@ -60,45 +60,6 @@ namespace MODBUS_Tool.Tests
             });
         }
 
-        /// <summary>
-        /// A module that takes the connection and, before any reply, drops it at once (reset) or
-        /// stops sending (shuts its side down and goes on reading).
-        /// </summary>
-        private static TcpListener DroppingModule(bool reset)
-        {
-            TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
-            dropping.Start();
-            new Thread(() =>
-            {
-                try
-                {
-                    Socket s = dropping.AcceptSocket();
-                    // Once the window has finished its connect click (button grey and disabled).
-                    Thread.Sleep(300);
-                    if (reset)
-                        s.LingerState = new LingerOption(true, 0);
-                    else
-                    {
-                        s.Shutdown(SocketShutdown.Send);
-                        while (s.Receive(new byte[1024]) > 0) { }
-                    }
-                    s.Close();
-                }
-                catch (Exception) { }
-            }) { IsBackground = true }.Start();
-            return dropping;
-        }
-
-        /// <summary>What the program prints while the test pumps for ms.</summary>
-        private static string PrintedWhilePumping(int ms)
-        {
-            TextWriter console = Console.Out;
-            StringWriter printed = new StringWriter();
-            Console.SetOut(TextWriter.Synchronized(printed));
-            try { Pump(ms); }
-            finally { Console.SetOut(console); }
-            return printed.ToString();
-        }
 
         [Fact]
         public void ConnectThenDisconnectWithEitherButton()
@@ -390,38 +351,14 @@ namespace MODBUS_Tool.Tests
         [Fact]
         public void ModuleThatDropsTheLinkLeavesConnectUsable()
         {
-            TcpListener halfClosed = DroppingModule(false);
-            TcpListener reset = DroppingModule(true);
-            try
+            using (ModuleStandIn module = new ModuleStandIn(0))
+            using (MT2_4DI8DO form = new MT2_4DI8DO())
             {
-                using (ModuleStandIn module = new ModuleStandIn(0))
-                using (MT2_4DI8DO form = new MT2_4DI8DO())
-                {
-                    // The module stops sending: the read of 0 bytes ends the receive thread, so
-                    // nothing is printed, and 断开连接 works.
-                    Button bt = TypeStandInAddress(form, ((IPEndPoint)halfClosed.LocalEndpoint).Port);
-                    string msgs = ClosingMessages(() => { bt.PerformClick(); Pump(500); });
-                    Assert.Equal("", msgs);
-                    Assert.Equal("", PrintedWhilePumping(300));
-                    Click(form, "button_SetDeviceId");
-                    Assert.True(bt.Enabled);
-                    Assert.Equal(Color.Blue, bt.BackColor);
-
-                    // The module resets the link: the next send fails, and the window is
-                    // disconnected, blue, with the button usable; nothing printed after it.
-                    Type(form, "tp_port1", ((IPEndPoint)reset.LocalEndpoint).Port.ToString());
-                    msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 5000); Pump(200); });
-                    Assert.Equal("", msgs);
-                    Assert.True(bt.Enabled);
-                    Assert.Equal(Color.Blue, bt.BackColor);
-                    Assert.Equal("", PrintedWhilePumping(300));
-
-                    Connect(form, module);
-                    Assert.True(WaitFor(() => Requests(module, 1).Length > 0));
-                    Disconnect(form);
-                }
+                ConnectToDroppingModules(form);
+                Connect(form, module);
+                Assert.True(WaitFor(() => Requests(module, 1).Length > 0));
+                Disconnect(form);
             }
-            finally { halfClosed.Stop(); reset.Stop(); }
         }
 
         [Fact]
@@ -434,7 +371,7 @@ namespace MODBUS_Tool.Tests
                 form.Close();
                 Pump(200);
                 int count = Sent(module).Count;
-                Assert.Equal("", PrintedWhilePumping(1000));
+                Assert.Equal("", Printed(() => Pump(1000)));
                 Assert.Equal(count, Sent(module).Count);
             }
         }

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Drawing;
 using System.IO;
 using System.Linq;
 using System.Net;
@@ -8,6 +9,7 @@ using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
+using Xunit;
 
 namespace MODBUS_Tool.Tests
 {
@@ -52,14 +54,78 @@ namespace MODBUS_Tool.Tests
             {
                 Button bt = TypeStandInAddress(form, ((IPEndPoint)silent.LocalEndpoint).Port);
                 string msgs = ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 15000); Pump(200); });
-                TextWriter console = Console.Out;
-                StringWriter printed = new StringWriter();
-                Console.SetOut(TextWriter.Synchronized(printed));
-                try { Pump(300); }
-                finally { Console.SetOut(console); }
-                return msgs + printed;
+                return msgs + Printed(() => Pump(300));
             }
             finally { silent.Stop(); }
+        }
+
+        /// <summary>
+        /// Presses bt_startTCP1 against a module that takes the connection and, before any reply, stops
+        /// sending (then 断开连接 is pressed), and then against one that resets the link. After each the
+        /// button must be blue and usable, with no message and nothing printed.
+        /// </summary>
+        public static void ConnectToDroppingModules(Form form)
+        {
+            TcpListener halfClosed = DroppingModule(false);
+            TcpListener reset = DroppingModule(true);
+            try
+            {
+                // The read of 0 bytes ends the receive thread, so nothing is printed, and 断开连接 works.
+                Button bt = TypeStandInAddress(form, ((IPEndPoint)halfClosed.LocalEndpoint).Port);
+                Assert.Equal("", ClosingMessages(() => { bt.PerformClick(); Pump(500); }));
+                Assert.Equal("", Printed(() => Pump(300)));
+                Click(form, "button_SetDeviceId");
+                Assert.True(bt.Enabled);
+                Assert.Equal(Color.Blue, bt.BackColor);
+
+                // The next send fails: disconnected, blue, the button usable; nothing printed after it.
+                Type(form, "tp_port1", ((IPEndPoint)reset.LocalEndpoint).Port.ToString());
+                Assert.Equal("", ClosingMessages(() => { bt.PerformClick(); WaitFor(() => bt.Enabled, 5000); Pump(200); }));
+                Assert.True(bt.Enabled);
+                Assert.Equal(Color.Blue, bt.BackColor);
+                Assert.Equal("", Printed(() => Pump(300)));
+            }
+            finally { halfClosed.Stop(); reset.Stop(); }
+        }
+
+        /// <summary>
+        /// A module that takes the connection and, before any reply, drops it at once (reset) or
+        /// stops sending (shuts its side down and goes on reading).
+        /// </summary>
+        static TcpListener DroppingModule(bool reset)
+        {
+            TcpListener dropping = new TcpListener(IPAddress.Loopback, 0);
+            dropping.Start();
+            new Thread(() =>
+            {
+                try
+                {
+                    Socket s = dropping.AcceptSocket();
+                    // Once the window has finished its connect click (button grey and disabled).
+                    Thread.Sleep(300);
+                    if (reset)
+                        s.LingerState = new LingerOption(true, 0);
+                    else
+                    {
+                        s.Shutdown(SocketShutdown.Send);
+                        while (s.Receive(new byte[1024]) > 0) { }
+                    }
+                    s.Close();
+                }
+                catch (Exception) { }
+            }) { IsBackground = true }.Start();
+            return dropping;
+        }
+
+        /// <summary>Runs act and returns what the program printed meanwhile.</summary>
+        public static string Printed(Action act)
+        {
+            TextWriter console = Console.Out;
+            StringWriter printed = new StringWriter();
+            Console.SetOut(TextWriter.Synchronized(printed));
+            try { act(); }
+            finally { Console.SetOut(console); }
+            return printed.ToString();
         }
 
         /// <summary>The requests the stand-in has received so far (a copy, taken under its lock).</summary>
