@@ -1,11 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
-using System.IO;
 using System.Linq;
-using System.Net;
-using System.Net.Sockets;
-using System.Threading;
 using System.Windows.Forms;
 using DeviceStandIn;
 using Xunit;
@@ -59,7 +55,6 @@ namespace MODBUS_Tool.Tests
                 Pump(300);
             });
         }
-
 
         [Fact]
         public void ConnectThenDisconnectWithEitherButton()
