@@ -896,7 +896,7 @@ namespace MODBUS_Tool
         private void ReadAllParamentRegs()
         {
             int readLen = 0;
-            int address = 0;
+            int address = C_PARAMENT_ORG;
 
             readLen = C_PARAMENT_LEN;
             // Function code 40 is 0x28, the code matched in socketOneMsgUpdate for the reply. It
@@ -1145,7 +1145,7 @@ namespace MODBUS_Tool
 
                 // A reply is awaited for up to 50 ticks (about 2.5 s at 50 ms). After that the
                 // wait is dropped and the next request goes out.
-                if (mModbusReqReg.cntTime < 50) return;
+                if (mModbusReqReg.cntTime < C_MD_OVERTIMER) return;
 
                 sModbusCmdStep = 0;
             }
@@ -1393,7 +1393,7 @@ namespace MODBUS_Tool
 
             /*******Send UART Param To Service *******/
             int regNum = 1;
-            int addr = 3;
+            int addr = C_POS_COM2PARA_VALUE;
             byte[] buf = new byte[2];
 
             buf[0] = (byte)((tempC >> 8) & 0xff);
@@ -1438,7 +1438,7 @@ namespace MODBUS_Tool
 
 
                 int regNum = 1;
-                int addr = 2;
+                int addr = C_POS_SLAVE_ADDR;
 
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, 1, buf, regNum);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
@@ -1656,7 +1656,7 @@ namespace MODBUS_Tool
 
                 /*******Send Config To Service *******/
                 int regNum = 1;
-                int addr = 8;
+                int addr = C_POS_BUSERR_MODE;
 
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, addr, 1, buf, regNum);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
