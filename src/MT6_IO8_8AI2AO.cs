@@ -1381,13 +1381,13 @@ namespace MODBUS_Tool
             StopBit <<= 8;
             tempC += (ushort)StopBit;
 
-            StopBit = (int)setUartStopNumCb.SelectedIndex;
+            StopBit = setUartStopNumCb.SelectedIndex;
             StopBit <<= 4;
 
             tempC += (ushort)StopBit;
 
 
-            StopBit = (int)setUartCheckNumCb.SelectedIndex;
+            StopBit = setUartCheckNumCb.SelectedIndex;
             tempC += (ushort)StopBit;
 
 
