@@ -933,7 +933,7 @@ namespace MODBUS_Tool
         //readall执行后回调这个函数 线圈 离散 保持寄存器 只读寄存器 参数都会回调
         private void socketOneMsgUpdate(byte cmd, byte[] msg, int len)
         {
-            int i, buflen, j;
+            int i, buflen;
 
             // The first reply after connecting moves the state from 0 to 1. The timer then turns
             // that into 2 and paints the connect button red. This runs on the receive thread, so
@@ -968,7 +968,6 @@ namespace MODBUS_Tool
                         buflen = len;
                     }
 
-                    j = 0;
                     for (i = 0; i < buflen; i++)
                     {
                         mModbusReqReg.coilBuf[i] = msg[i];
@@ -983,7 +982,6 @@ namespace MODBUS_Tool
                         break;
                     }
                     buflen = len;
-                    j = 0;
                     for (i = 0; i < buflen; i++)
                     {
                         mModbusReqReg.dsicBuf[i] = msg[i];
@@ -1005,7 +1003,6 @@ namespace MODBUS_Tool
                     buflen = len >> 1;
 
 
-                    j = 0;
                     for (i = 0; i < buflen; i++)
                     {
                         int value;
@@ -1031,7 +1028,6 @@ namespace MODBUS_Tool
                     buflen = len >> 1;
 
 
-                    j = 0;
                     for (i = 0; i < buflen; i++)
                     {
                         int value;
@@ -1074,7 +1070,6 @@ namespace MODBUS_Tool
 
                     buflen = len >> 1;
 
-                    j = 0;
                     for (i = 0; i < buflen; i++)
                     {
                         int value;
