@@ -1370,20 +1370,20 @@ namespace MODBUS_Tool
 
             tempC = (ushort)ComoBox_setUartBaud.SelectedIndex;
             tempC <<= 12;
-            int StopBit = 0;
+            int tempBits = 0;
             // The parity nibble (bits 11–8) is always written as 0 here. Example: baud index 3,
             // stop 0, check 2 gives 0x3002.
-            StopBit <<= 8;
-            tempC += (ushort)StopBit;
+            tempBits <<= 8;
+            tempC += (ushort)tempBits;
 
-            StopBit = setUartStopNumCb.SelectedIndex;
-            StopBit <<= 4;
+            tempBits = setUartStopNumCb.SelectedIndex;
+            tempBits <<= 4;
 
-            tempC += (ushort)StopBit;
+            tempC += (ushort)tempBits;
 
 
-            StopBit = setUartCheckNumCb.SelectedIndex;
-            tempC += (ushort)StopBit;
+            tempBits = setUartCheckNumCb.SelectedIndex;
+            tempC += (ushort)tempBits;
 
 
             /*******Send UART Param To Service *******/
