@@ -949,11 +949,11 @@ namespace MODBUS_Tool
                     /* 判断 长度是否合适*/
                     if (mModbusReqReg.coilBuf.Length < len)
                     {
-                        int tt1, tt2;
-                        tt1 = mModbusReqReg.coilBuf.Length / 8;
-                        tt2 = len / 8;
+                        int octs1, octs2;
+                        octs1 = mModbusReqReg.coilBuf.Length / 8;
+                        octs2 = len / 8;
 
-                        if ((tt1 != tt2) && ((tt1 + 1) != tt2))
+                        if ((octs1 != octs2) && ((octs1 + 1) != octs2))
                         {
                             break;
                         }
