@@ -42,17 +42,17 @@ namespace MODBUS_Tool
         /// </summary>
         private void btKEY_WritePara_Click(object sender, EventArgs e)
         {
-            string[] array = new string[2];
+            string[] xFAMA = new string[2];
             if (textBox_FAMA.Text == "" || textBox_FAMAValue.Text == "")
             {
                 MessageBox.Show("请配置参数...", "错误提示：");
             }
             else
             {
-                array[0] = textBox_FAMA.Text;
-                array[1] = textBox_FAMAValue.Text;
+                xFAMA[0] = textBox_FAMA.Text;
+                xFAMA[1] = textBox_FAMAValue.Text;
                 // The dialog stays open after raising the event.
-                FormFullPara_EventCallback("FULL", array);
+                FormFullPara_EventCallback("FULL", xFAMA);
             }
         }
 

@@ -2240,7 +2240,7 @@ namespace MODBUS_Tool
         /// As with userSet_ZeroCmd, mParaFullFlag is shared, so each dialog sets it to its own
         /// channel right before its callback runs.
         /// </summary>
-        private void userCmd_FM_Set(int xAddr)
+        private void userCmd_FM_Set(int xCh)
         {
             if (SocketOneState == false)
             {
@@ -2250,7 +2250,7 @@ namespace MODBUS_Tool
 
             Form_FullSet frm = new Form_FullSet();
             frm.Show();
-            frm.FormFullPara_EventCallback += (cmd, msg) => { mParaFullFlag = xAddr; callback_FromFullPara(cmd, msg); };
+            frm.FormFullPara_EventCallback += (cmd, msg) => { mParaFullFlag = xCh; callback_FromFullPara(cmd, msg); };
 
 
             frm.ShowInTaskbar = false;
