@@ -466,13 +466,12 @@ namespace MODBUS_Tool
 
             // Register 1 packs the serial settings as nibbles: bits 12–15 are the baud code, bits
             // 8–11 are checked to be below 2, bits 4–7 are stop bits and bits 0–3 are parity. The
-            // shift count C_LBSPEED_ORG is 12 here, and the limit C_CH7_TYPE_ORG is 10, one above
-            // the highest baud code 9. Example: 0x1000 shows 9600, None, 1.
-            byte bBaudValue = (byte)((sParamentRegs[1] >> C_LBSPEED_ORG) & 0xf);
+            // limit 10 is one above the highest baud code 9. Example: 0x1000 shows 9600, None, 1.
+            byte bBaudValue = (byte)((sParamentRegs[1] >> 12) & 0xf);
             byte bAPtyValue = (byte)((sParamentRegs[1] >> 8) & 0xf);
             byte bSTopValue = (byte)((sParamentRegs[1] >> 4) & 0xf);
             byte bBCepValue = (byte)((sParamentRegs[1]) & 0xf);
-            if (bBaudValue < C_CH7_TYPE_ORG)
+            if (bBaudValue < 10)
             {
                 if ((bAPtyValue < 2) && (bBCepValue < 3) && (bSTopValue < 3))
                 {
@@ -679,9 +678,7 @@ namespace MODBUS_Tool
             str = s_Value.ToString() + ".";
             s_Value = (byte)(xTestV & 0xff);
             str += s_Value.ToString() + ".";
-            // C_PARACMD_U_MODE is 85 here, used as the index of the second gateway register
-            // (1085).
-            xTestV = sParamentRegs[C_PARACMD_U_MODE];
+            xTestV = sParamentRegs[C_MAXHOLDING_NUM + 5];
             s_Value = (byte)(xTestV >> 8);
             str += s_Value.ToString() + ".";
             s_Value = (byte)(xTestV & 0xff);
@@ -799,12 +796,12 @@ namespace MODBUS_Tool
             }
 
             // 1 means a request is out. socketOneMsgUpdate clears it on any reply; otherwise it is
-            // given up after C_CH7_TYPE_ORG (10) ticks, about 250 ms, so one lost reply does not
+            // given up after 10 ticks, about 250 ms, so one lost reply does not
             // stall polling.
             if(sModbusCmdStep == 1)
             {
                 mModbusReqReg.cntTime++;
-                if(mModbusReqReg.cntTime >= C_CH7_TYPE_ORG)
+                if(mModbusReqReg.cntTime >= 10)
                 {
                     sModbusCmdStep = 0;
                 }
@@ -1734,9 +1731,7 @@ namespace MODBUS_Tool
             xRestRegs[C_CSDEEP_ORG] = Convert.ToInt16(mBox_Deep.Text);
 
             int jj = 0;
-            // C_CH7_PIVALUE_ORG is 28 here as a byte count, two bytes for each of the 14
-            // registers. C_CH0_PIVALUE_ORG in the request is 14, the register count.
-            byte[] mByte = new byte[C_CH7_PIVALUE_ORG];
+            byte[] mByte = new byte[28];
             for (int i = 0; i < 14; i++)
             {
                 mByte[jj++] = (byte)((xRestRegs[i] >> 8) & 0xff);
@@ -1744,7 +1739,7 @@ namespace MODBUS_Tool
             }
 
             //发数据
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x2A, C_PARAMENT_ORG, C_CH0_PIVALUE_ORG, mByte, C_CH0_PIVALUE_ORG);
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x2A, C_PARAMENT_ORG, 14, mByte, 14);
             mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1790,7 +1785,7 @@ namespace MODBUS_Tool
                 xRestRegs[C_CSDEEP_ORG] = Convert.ToInt16(mBox_Deep.Text);
 
                 int jj = 0;
-                byte[] mByte = new byte[C_CH7_PIVALUE_ORG];
+                byte[] mByte = new byte[28];
                 for (int i = 0; i < 14; i++)
                 {
                     mByte[jj++] = (byte)((xRestRegs[i] >> 8) & 0xff);
@@ -1798,7 +1793,7 @@ namespace MODBUS_Tool
                 }
 
                 //发数据
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x2A, C_PARAMENT_ORG, C_CH0_PIVALUE_ORG, mByte, +C_CH0_PIVALUE_ORG);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x2A, C_PARAMENT_ORG, 14, mByte, 14);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
