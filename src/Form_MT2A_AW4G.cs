@@ -908,7 +908,7 @@ namespace MODBUS_Tool
          /// </summary>
          private void ReadAllParamentRegs()
         {
-            byte[] buf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, C_PARAMENT_ORG, 86, null, 0);
+            byte[] buf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, C_PARAMENT_ORG, C_PARAMENT_LEN, null, 0);
             SocketSendMsg(buf, buf.Length);
         }
         
