@@ -1249,7 +1249,7 @@ namespace MODBUS_Tool
         /// </summary>
         private void socketOneMsgUpdate(byte cmd, byte[] msg, int len)
         {
-            int iLen, i, j;
+            int iLen, j;
             Int32 iData;
 
             if (sModbusACK_OK == 0)
@@ -1271,7 +1271,6 @@ namespace MODBUS_Tool
                     if (len > mModbusReqReg.coilBuf.Length)
                         iLen = mModbusReqReg.coilBuf.Length;
                     else iLen = len;
-                    i = 0;
                     for (j = 0; j < iLen; j++)
                     {
                         mModbusReqReg.coilBuf[j] = msg[j];
@@ -1288,7 +1287,6 @@ namespace MODBUS_Tool
                     }
 
                     iLen = len;
-                    i = 0;
                     for (j = 0; j < iLen; j++)
                     {
                         mModbusReqReg.dsicBuf[j] = msg[j];
@@ -1309,7 +1307,6 @@ namespace MODBUS_Tool
                         break;
 
                     iLen = len >> 1;
-                    i = 0;
                     for (j = 0; j < iLen; j++)
                     {
                         iData = msg[j * 2];
@@ -1332,7 +1329,6 @@ namespace MODBUS_Tool
                         break;
 
                     iLen = len >> 1;
-                    i = 0;
                     for (j = 0; j < iLen; j++)
                     {
                         iData = msg[j * 2];
@@ -1367,7 +1363,6 @@ namespace MODBUS_Tool
                         break;
 
                     iLen = len >> 1;
-                    i = 0;
                     for (j = 0; j < iLen; j++)
                     {
                         iData = msg[j * 2];
@@ -2114,13 +2109,12 @@ namespace MODBUS_Tool
             if (msg == null)
                 return;
 
-            int x_Value;
-            if (!int.TryParse(msg, out x_Value))
+            int k_Value;
+            if (!int.TryParse(msg, out k_Value))
             {
                 MessageBox.Show("参数错误...！", "错误提示：");
                 return;
             }
-            long k_Value = x_Value;
 
             switch (mParaSetFlag)
             {
@@ -2193,8 +2187,6 @@ namespace MODBUS_Tool
         /// </summary>
         private void callback_FromFullPara(string cmd, string[] msg)
         {
-            string[] xView = new string[2];
-
             if (msg == null)
                 return;
             if (msg.Length != 2)
