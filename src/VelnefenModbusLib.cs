@@ -598,7 +598,7 @@ namespace MODBUS_Tool
         /// </summary>
         public void decodeMPIDPMsg(byte[] msgBuf, int msgLen)
         {
-            if (msgLen < 4 || msgLen > msgBuf.Length || msgBuf[0] != (byte)0x8F)
+            if (msgLen < 4 || msgLen > msgBuf.Length || msgBuf[0] != 0x8F)
                 return;
             int crcTemp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
