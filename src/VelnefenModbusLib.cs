@@ -191,7 +191,6 @@ namespace MODBUS_Tool
         /// </summary>
         public byte[] makeModbusRtu_05_Packaget(int addrTe, bool onoff)
         {
-            byte[] buf;
             byte[] buffer = new byte[2];
 
             if (onoff)
@@ -205,8 +204,7 @@ namespace MODBUS_Tool
                 buffer[1] = 0;
             }
             // msgLen of 1 is what makes makeModbusRtu_Packaget copy the two value bytes.
-            buf = makeModbusRtu_Packaget(5, addrTe, 1, buffer, 1);
-            return buf;
+            return makeModbusRtu_Packaget(5, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusRtu_06_Packaget(int addrTe, short valueRe)
@@ -215,9 +213,7 @@ namespace MODBUS_Tool
             buffer[0] = (byte)((valueRe >> 8) & 0xFF);
             buffer[1] = (byte)((valueRe) & 0xFF);
 
-            byte[] buf = makeModbusRtu_Packaget(6, addrTe, 1, buffer, 1);
-
-            return buf;
+            return makeModbusRtu_Packaget(6, addrTe, 1, buffer, 1);
         }
 
         /// <summary>
@@ -226,16 +222,14 @@ namespace MODBUS_Tool
         /// </summary>
         public byte[] makeModbusRtu_0F_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusRtu_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
-            return buf;
+            return makeModbusRtu_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
         }
 
         public byte[] makeModbusRtu_16_Packaget(int addrTe, int len, byte[] msgBuf)
         {
             // len is used both as the register count and as msgLen, so msgBuf must hold len*2
             // bytes.
-            byte[] buf = makeModbusRtu_Packaget(16, addrTe, len, msgBuf, len);
-            return buf;
+            return makeModbusRtu_Packaget(16, addrTe, len, msgBuf, len);
         }
 
         /// <summary>
@@ -324,7 +318,6 @@ namespace MODBUS_Tool
 
         public byte[] makeModbusTcp_05_Packaget(int addrTe, bool onoff)
         {
-            byte[] buf;
             byte[] buffer = new byte[2];
 
             if (onoff)
@@ -337,8 +330,7 @@ namespace MODBUS_Tool
                 buffer[0] = 0x00;
                 buffer[1] = 0;
             }
-            buf = makeModbusTcp_Packaget(5, addrTe, 1, buffer, 1);
-            return buf;
+            return makeModbusTcp_Packaget(5, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusTcp_06_Packaget(int addrTe, short valueRe)
@@ -347,21 +339,17 @@ namespace MODBUS_Tool
             buffer[0] = (byte)((valueRe >> 8) & 0xFF);
             buffer[1] = (byte)((valueRe) & 0xFF);
 
-            byte[] buf = makeModbusTcp_Packaget(6, addrTe, 1, buffer, 1);
-
-            return buf;
+            return makeModbusTcp_Packaget(6, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusTcp_0F_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusTcp_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
-            return buf;
+            return makeModbusTcp_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
         }
 
         public byte[] makeModbusTcp_16_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusTcp_Packaget(16, addrTe, len, msgBuf, len);
-            return buf;
+            return makeModbusTcp_Packaget(16, addrTe, len, msgBuf, len);
         }
 
         /// <summary>
@@ -371,7 +359,6 @@ namespace MODBUS_Tool
         /// </summary>
         public int decodeModbusRtuMsg(int addrTe, byte[] msgBuf, int msgLen)
         {
-            int ret = 0;
             if (msgLen < 4 || msgLen > msgBuf.Length)
                 return 1;
             if (deviceAddr != msgBuf[0])
@@ -398,7 +385,7 @@ namespace MODBUS_Tool
                 else
                     return 4;
             }
-            return ret;
+            return 0;
         }
 
         /// <summary>
