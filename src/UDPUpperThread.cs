@@ -99,8 +99,7 @@ namespace MODBUS_Tool
             {
                 // Holds the last peer that sent more than one byte; it stays set after close, so
                 // later sends go to that peer instead of broadcasting.
-                IPEndPoint x = (IPEndPoint)sNowEndPoint;
-                return x.Address.ToString();
+                return ((IPEndPoint)sNowEndPoint).Address.ToString();
             }
             else return null;
         }
