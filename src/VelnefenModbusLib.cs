@@ -370,11 +370,11 @@ namespace MODBUS_Tool
             // an int for comparison.
             int crc_temp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
 
-            if (crc_temp != temp1)
+            if (crc_temp != crcRecv)
                 return 3;
 
             if (msgBuf[1] > 4)
@@ -421,11 +421,11 @@ namespace MODBUS_Tool
                     if (msgLen < 9)
                         return;
                     temp = msgBuf[8];
-                    int tmepLen = msgBuf[4];
-                    tmepLen = (tmepLen << 8) + msgBuf[5];
+                    int mbapLen = msgBuf[4];
+                    mbapLen = (mbapLen << 8) + msgBuf[5];
                     // The MBAP length must equal byte count + 3, covering the unit, function and
                     // count bytes. This also stops reads past msgLen.
-                    if (tmepLen != (temp + 3) || 9 + temp > msgLen)
+                    if (mbapLen != (temp + 3) || 9 + temp > msgLen)
                         return;
                     // Bits are unpacked least significant first, one output byte per bit. Two data
                     // bytes give 16 entries, including padding bits beyond the requested count.
@@ -435,11 +435,11 @@ namespace MODBUS_Tool
                     for (int i = 0; i < temp; i++)
                     {
                         int mask = 0x01;
-                        int deltaTe = msgBuf[9 + i];
+                        int dataTe = msgBuf[9 + i];
 
                         for (int k = 0; k < 8; k++)
                         {
-                            if ((mask & deltaTe) > 0)
+                            if ((mask & dataTe) > 0)
                                 buffer[index++] = 0x01;
                             else
                                 buffer[index++] = 0x00;
@@ -458,11 +458,11 @@ namespace MODBUS_Tool
                     if (msgLen < 9)
                         return;
                     temp = msgBuf[8];
-                    tmepLen = msgBuf[4];
-                    tmepLen = (tmepLen << 8) + msgBuf[5];
+                    mbapLen = msgBuf[4];
+                    mbapLen = (mbapLen << 8) + msgBuf[5];
 
                     len = temp;
-                    if (tmepLen != (len + 3) || 9 + len > msgLen)
+                    if (mbapLen != (len + 3) || 9 + len > msgLen)
                         return;
                     buffer = new byte[len];
                     for (int i = 0; i < len; i++)
@@ -512,10 +512,10 @@ namespace MODBUS_Tool
             }
             int crc_temp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
-            if (crc_temp != temp1)
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
+            if (crc_temp != crcRecv)
             {
                 return;
             }
@@ -536,11 +536,11 @@ namespace MODBUS_Tool
                     for (int i = 0; i < temp; i++)
                     {
                         int mask = 0x01;
-                        int deltaTe = msgBuf[3 + i];
+                        int dataTe = msgBuf[3 + i];
 
                         for (int k = 0; k < 8; k++)
                         {
-                            if ((mask & deltaTe) > 0)
+                            if ((mask & dataTe) > 0)
                                 buffer[index++] = 0x01;
                             else
                                 buffer[index++] = 0x00;
@@ -589,10 +589,10 @@ namespace MODBUS_Tool
                 return;
             int crcTemp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
-            if (crcTemp != temp1)
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
+            if (crcTemp != crcRecv)
             {
                 return;
             }
