@@ -537,7 +537,7 @@ namespace MODBUS_Tool
         {
             string[] strLine;
             byte[] modbuf;
-            int i, j, strNum, m, n, index, size, nn, tmp;
+            int i, j, strNum, m, n, regValue, size, nn, tmp;
 
             switch (data.intMFormCmd)
             {
@@ -802,10 +802,10 @@ namespace MODBUS_Tool
                                 }
                                 for (i = 0; i < size; i++)
                                 {
-                                    index = modbuf[3 + i * 2];
-                                    index <<= 8;
-                                    index += modbuf[3 + (i * 2 + 1)];
-                                    mModbusReqReg.holdingBuf[i] = (short)index;
+                                    regValue = modbuf[3 + i * 2];
+                                    regValue <<= 8;
+                                    regValue += modbuf[3 + (i * 2 + 1)];
+                                    mModbusReqReg.holdingBuf[i] = (short)regValue;
                                 }
 
                                 userDisplayForm_UI(0, 'H', null);
@@ -824,10 +824,10 @@ namespace MODBUS_Tool
                                 }
                                 for (i = 0; i < size; i++)
                                 {
-                                    index = modbuf[3 + i * 2];
-                                    index <<= 8;
-                                    index += modbuf[3 + (i * 2 + 1)];
-                                    mModbusReqReg.inputBuf[i] = (short)index;
+                                    regValue = modbuf[3 + i * 2];
+                                    regValue <<= 8;
+                                    regValue += modbuf[3 + (i * 2 + 1)];
+                                    mModbusReqReg.inputBuf[i] = (short)regValue;
                                 }
 
                                 userDisplayForm_UI(0, 'I', null);
@@ -927,10 +927,10 @@ namespace MODBUS_Tool
                             tmp =  data.bufMsgLen >> 1;
                             for (i = 0; i < tmp; i++)
                             {
-                                index = modbuf[i * 2];
-                                index <<= 8;
-                                index += modbuf[i * 2 + 1];
-                                mModbusReqReg.holdingBuf[i] = (short)index;
+                                regValue = modbuf[i * 2];
+                                regValue <<= 8;
+                                regValue += modbuf[i * 2 + 1];
+                                mModbusReqReg.holdingBuf[i] = (short)regValue;
                             }
 
                             userDisplayForm_UI(0, 'H', null);
@@ -947,10 +947,10 @@ namespace MODBUS_Tool
                             tmp = data.bufMsgLen >> 1;
                             for (i = 0; i < tmp; i++)
                             {
-                                index = modbuf[i * 2];
-                                index <<= 8;
-                                index += modbuf[i * 2 + 1];
-                                mModbusReqReg.inputBuf[i] = (short)index;
+                                regValue = modbuf[i * 2];
+                                regValue <<= 8;
+                                regValue += modbuf[i * 2 + 1];
+                                mModbusReqReg.inputBuf[i] = (short)regValue;
                             }
 
                             userDisplayForm_UI(0, 'I', null);
