@@ -208,7 +208,7 @@ namespace MODBUS_Tool
         /// only the len bytes received. "ERR:100" (discovery closed) clears the child's device list
         /// with command 104 and an empty list.
         /// </summary>
-        private void UDPServerMsgUpdate(String msg, Byte[] cmd, int len)
+        private void UDPServerMsgUpdate(String msg, Byte[] rxBuf, int len)
         {
             FormMsgAPI data = new FormMsgAPI();
             if (msg == "ERR:100")
@@ -218,11 +218,11 @@ namespace MODBUS_Tool
                 sendMsgToChildForm(data);
                 return;
             }
-            if (msg != "Y1" || null == cmd) return;
+            if (msg != "Y1" || null == rxBuf) return;
 
             data.intMFormCmd = 200;
             data.bufMsg = new byte[len];
-            Array.Copy(cmd, data.bufMsg, len);
+            Array.Copy(rxBuf, data.bufMsg, len);
             data.bufMsgLen = len;
             sendMsgToChildForm(data);
         }

@@ -15,7 +15,7 @@ namespace MODBUS_Tool
     class UDPUpperThread
     {
         private List<UDPDeviceReg> deviceList = new List<UDPDeviceReg>();
-        public delegate void UDPHexServerHandler(String msg, Byte[] cmd, int len);//声明一个委托
+        public delegate void UDPHexServerHandler(String msg, Byte[] rxBuf, int len);//声明一个委托
         public event UDPHexServerHandler UDPHexServerHandlerCallback;
 
         /// <summary>
@@ -133,13 +133,13 @@ namespace MODBUS_Tool
                 while (sUDPServerWork == true)
                 {
                     //这里服务器一直在等待收UDP消息， 收到报文后， 要通过回调函数通知界面
-                    EndPoint tt = new IPEndPoint(IPAddress.Any, 0);
+                    EndPoint remotePoint = new IPEndPoint(IPAddress.Any, 0);
                     Byte[] data = new byte[1024];
-                    mRcvLen = this.serverUDP.ReceiveFrom(data, ref tt);
+                    mRcvLen = this.serverUDP.ReceiveFrom(data, ref remotePoint);
                     // Datagrams of 0 or 1 byte are dropped and do not change the remembered peer.
                     if (mRcvLen > 1)
                     {
-                        sNowEndPoint = tt;
+                        sNowEndPoint = remotePoint;
                         // The full 1024-byte buffer is passed with the real length; callers must
                         // read only len bytes.
                         UDPHexServerHandlerCallback("Y1", data, mRcvLen); //将远端收到的信息整体内容回调
