@@ -50,7 +50,7 @@ namespace MODBUS_Tool
         /// </summary>
         private void btKEY_WritePara_Click(object sender, EventArgs e)
         {
-            string[] array = new string[3];
+            string[] ipPara = new string[3];
             // Only an exactly empty field is refused; text passes on as typed, with no address
             // format check.
             if (textBox_IP.Text == "" || textBox_SUBMSG.Text == "" || textBox_GATEmsg.Text == "")
@@ -59,11 +59,11 @@ namespace MODBUS_Tool
             }
             else
             {
-                array[0] = textBox_IP.Text;
-                array[1] = textBox_SUBMSG.Text;
-                array[2] = textBox_GATEmsg.Text;
+                ipPara[0] = textBox_IP.Text;
+                ipPara[1] = textBox_SUBMSG.Text;
+                ipPara[2] = textBox_GATEmsg.Text;
                 // The dialog stays open after raising the event.
-                FormSetIPPara_EventCallback("IP", array);
+                FormSetIPPara_EventCallback("IP", ipPara);
             }
         }
 
