@@ -11,7 +11,7 @@ using Newtonsoft.Json;
 namespace MODBUS_Tool
 {
     /// <summary>
-    /// The opening paragraph calls this the switch that decides which controls show read-back
+    /// The switch that decides which controls show read-back
     /// calibration settings; both methods here always return true.
     /// </summary>
     public class JZenable
