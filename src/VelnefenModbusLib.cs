@@ -191,7 +191,6 @@ namespace MODBUS_Tool
         /// </summary>
         public byte[] makeModbusRtu_05_Packaget(int addrTe, bool onoff)
         {
-            byte[] buf;
             byte[] buffer = new byte[2];
 
             if (onoff)
@@ -205,8 +204,7 @@ namespace MODBUS_Tool
                 buffer[1] = 0;
             }
             // msgLen of 1 is what makes makeModbusRtu_Packaget copy the two value bytes.
-            buf = makeModbusRtu_Packaget(5, addrTe, 1, buffer, 1);
-            return buf;
+            return makeModbusRtu_Packaget(5, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusRtu_06_Packaget(int addrTe, short valueRe)
@@ -215,9 +213,7 @@ namespace MODBUS_Tool
             buffer[0] = (byte)((valueRe >> 8) & 0xFF);
             buffer[1] = (byte)((valueRe) & 0xFF);
 
-            byte[] buf = makeModbusRtu_Packaget(6, addrTe, 1, buffer, 1);
-
-            return buf;
+            return makeModbusRtu_Packaget(6, addrTe, 1, buffer, 1);
         }
 
         /// <summary>
@@ -226,16 +222,14 @@ namespace MODBUS_Tool
         /// </summary>
         public byte[] makeModbusRtu_0F_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusRtu_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
-            return buf;
+            return makeModbusRtu_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
         }
 
         public byte[] makeModbusRtu_16_Packaget(int addrTe, int len, byte[] msgBuf)
         {
             // len is used both as the register count and as msgLen, so msgBuf must hold len*2
             // bytes.
-            byte[] buf = makeModbusRtu_Packaget(16, addrTe, len, msgBuf, len);
-            return buf;
+            return makeModbusRtu_Packaget(16, addrTe, len, msgBuf, len);
         }
 
         /// <summary>
@@ -324,7 +318,6 @@ namespace MODBUS_Tool
 
         public byte[] makeModbusTcp_05_Packaget(int addrTe, bool onoff)
         {
-            byte[] buf;
             byte[] buffer = new byte[2];
 
             if (onoff)
@@ -337,8 +330,7 @@ namespace MODBUS_Tool
                 buffer[0] = 0x00;
                 buffer[1] = 0;
             }
-            buf = makeModbusTcp_Packaget(5, addrTe, 1, buffer, 1);
-            return buf;
+            return makeModbusTcp_Packaget(5, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusTcp_06_Packaget(int addrTe, short valueRe)
@@ -347,21 +339,17 @@ namespace MODBUS_Tool
             buffer[0] = (byte)((valueRe >> 8) & 0xFF);
             buffer[1] = (byte)((valueRe) & 0xFF);
 
-            byte[] buf = makeModbusTcp_Packaget(6, addrTe, 1, buffer, 1);
-
-            return buf;
+            return makeModbusTcp_Packaget(6, addrTe, 1, buffer, 1);
         }
 
         public byte[] makeModbusTcp_0F_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusTcp_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
-            return buf;
+            return makeModbusTcp_Packaget(15, addrTe, len, msgBuf, msgBuf.Length);
         }
 
         public byte[] makeModbusTcp_16_Packaget(int addrTe, int len, byte[] msgBuf)
         {
-            byte[] buf = makeModbusTcp_Packaget(16, addrTe, len, msgBuf, len);
-            return buf;
+            return makeModbusTcp_Packaget(16, addrTe, len, msgBuf, len);
         }
 
         /// <summary>
@@ -371,7 +359,6 @@ namespace MODBUS_Tool
         /// </summary>
         public int decodeModbusRtuMsg(int addrTe, byte[] msgBuf, int msgLen)
         {
-            int ret = 0;
             if (msgLen < 4 || msgLen > msgBuf.Length)
                 return 1;
             if (deviceAddr != msgBuf[0])
@@ -383,11 +370,11 @@ namespace MODBUS_Tool
             // an int for comparison.
             int crc_temp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
 
-            if (crc_temp != temp1)
+            if (crc_temp != crcRecv)
                 return 3;
 
             if (msgBuf[1] > 4)
@@ -398,7 +385,7 @@ namespace MODBUS_Tool
                 else
                     return 4;
             }
-            return ret;
+            return 0;
         }
 
         /// <summary>
@@ -434,11 +421,11 @@ namespace MODBUS_Tool
                     if (msgLen < 9)
                         return;
                     temp = msgBuf[8];
-                    int tmepLen = msgBuf[4];
-                    tmepLen = (tmepLen << 8) + msgBuf[5];
+                    int mbapLen = msgBuf[4];
+                    mbapLen = (mbapLen << 8) + msgBuf[5];
                     // The MBAP length must equal byte count + 3, covering the unit, function and
                     // count bytes. This also stops reads past msgLen.
-                    if (tmepLen != (temp + 3) || 9 + temp > msgLen)
+                    if (mbapLen != (temp + 3) || 9 + temp > msgLen)
                         return;
                     // Bits are unpacked least significant first, one output byte per bit. Two data
                     // bytes give 16 entries, including padding bits beyond the requested count.
@@ -448,11 +435,11 @@ namespace MODBUS_Tool
                     for (int i = 0; i < temp; i++)
                     {
                         int mask = 0x01;
-                        int deltaTe = msgBuf[9 + i];
+                        int dataTe = msgBuf[9 + i];
 
                         for (int k = 0; k < 8; k++)
                         {
-                            if ((mask & deltaTe) > 0)
+                            if ((mask & dataTe) > 0)
                                 buffer[index++] = 0x01;
                             else
                                 buffer[index++] = 0x00;
@@ -471,11 +458,11 @@ namespace MODBUS_Tool
                     if (msgLen < 9)
                         return;
                     temp = msgBuf[8];
-                    tmepLen = msgBuf[4];
-                    tmepLen = (tmepLen << 8) + msgBuf[5];
+                    mbapLen = msgBuf[4];
+                    mbapLen = (mbapLen << 8) + msgBuf[5];
 
                     len = temp;
-                    if (tmepLen != (len + 3) || 9 + len > msgLen)
+                    if (mbapLen != (len + 3) || 9 + len > msgLen)
                         return;
                     buffer = new byte[len];
                     for (int i = 0; i < len; i++)
@@ -525,10 +512,10 @@ namespace MODBUS_Tool
             }
             int crc_temp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
-            if (crc_temp != temp1)
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
+            if (crc_temp != crcRecv)
             {
                 return;
             }
@@ -549,11 +536,11 @@ namespace MODBUS_Tool
                     for (int i = 0; i < temp; i++)
                     {
                         int mask = 0x01;
-                        int deltaTe = msgBuf[3 + i];
+                        int dataTe = msgBuf[3 + i];
 
                         for (int k = 0; k < 8; k++)
                         {
-                            if ((mask & deltaTe) > 0)
+                            if ((mask & dataTe) > 0)
                                 buffer[index++] = 0x01;
                             else
                                 buffer[index++] = 0x00;
@@ -598,14 +585,14 @@ namespace MODBUS_Tool
         /// </summary>
         public void decodeMPIDPMsg(byte[] msgBuf, int msgLen)
         {
-            if (msgLen < 4 || msgLen > msgBuf.Length || msgBuf[0] != (byte)0x8F)
+            if (msgLen < 4 || msgLen > msgBuf.Length || msgBuf[0] != 0x8F)
                 return;
             int crcTemp = MY_DataChange.CRCCalc(msgBuf, msgLen - 2);
 
-            int temp1 = msgBuf[msgLen - 1];
-            temp1 <<= 8;
-            temp1 += msgBuf[msgLen - 2];
-            if (crcTemp != temp1)
+            int crcRecv = msgBuf[msgLen - 1];
+            crcRecv <<= 8;
+            crcRecv += msgBuf[msgLen - 2];
+            if (crcTemp != crcRecv)
             {
                 return;
             }
