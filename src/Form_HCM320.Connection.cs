@@ -615,7 +615,7 @@ namespace MODBUS_Tool
 
             // Every mode button writes one fixed word to register 0. Only the constants differ
             // between these handlers.
-            int tempAll=(int)0x000;
+            int tempAll=0x000;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -627,7 +627,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x100;
+            int tempAll = 0x100;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -639,7 +639,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x200;
+            int tempAll = 0x200;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -651,7 +651,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x300;
+            int tempAll = 0x300;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -663,7 +663,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x0ff;
+            int tempAll = 0x0ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -675,7 +675,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x1ff;
+            int tempAll = 0x1ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -687,7 +687,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x2ff;
+            int tempAll = 0x2ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -699,7 +699,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x3ff;
+            int tempAll = 0x3ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -711,7 +711,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x040;
+            int tempAll = 0x040;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -723,7 +723,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x140;
+            int tempAll = 0x140;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -735,7 +735,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x240;
+            int tempAll = 0x240;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -747,7 +747,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x340;
+            int tempAll = 0x340;
             WriteCfgCmd(0, tempAll);
         }
         private void button_z20MA00_Click(object sender, EventArgs e)
@@ -758,7 +758,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x080;
+            int tempAll = 0x080;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -770,7 +770,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x180;
+            int tempAll = 0x180;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -782,7 +782,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x280;
+            int tempAll = 0x280;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -794,7 +794,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x380;
+            int tempAll = 0x380;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -807,7 +807,7 @@ namespace MODBUS_Tool
             }
 
             // The mode-all buttons write to register 1 instead of register 0.
-            int tempAll = (int)0x6666;
+            int tempAll = 0x6666;
             WriteCfgCmd(1, tempAll);
         }
 
@@ -819,7 +819,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x8888;
+            int tempAll = 0x8888;
             WriteCfgCmd(1, tempAll);
         }
 

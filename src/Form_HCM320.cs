@@ -388,7 +388,7 @@ namespace MODBUS_Tool
             float fValue, bfValue;
 
             rValue = xValue;
-            fValue = (float)xValue;
+            fValue = xValue;
             bfValue = 0f;
             if (ch == 0)
             {
