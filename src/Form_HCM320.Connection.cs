@@ -597,9 +597,8 @@ namespace MODBUS_Tool
             byte[] value = new byte[2];
             value[0] = (byte)((xValue >> 8) & 0xff);
             value[1] =(byte) (xValue & 0xff);
-            int supReg = xAddr;
 
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, supReg, 1, value,1);
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, xAddr, 1, value,1);
             mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
             return true;
