@@ -67,7 +67,7 @@ namespace MODBUS_Tool
         private void ReadAllParamentRegs()
         {
             int length = C_PARAMENT_LEN;
-            int startAddr = 0;
+            int startAddr = C_PARAMENT_ORG;
 
             byte[] modbusSendMsg = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, startAddr, length, null, 0);
             SocketSendMsg(modbusSendMsg, modbusSendMsg.Length);
@@ -341,7 +341,7 @@ namespace MODBUS_Tool
             if (sModbusCmdStep == 1)//等待当前的指令结束，才能继续。
             {
                 mModbusReqReg.cntTime++;
-                if (mModbusReqReg.cntTime >= 50)//超时退出
+                if (mModbusReqReg.cntTime >= C_MD_OVERTIMER)//超时退出
                 {
                     sModbusCmdStep = 0;
                 }
@@ -575,7 +575,7 @@ namespace MODBUS_Tool
 
 
             int tempLen =1;
-            int supReg = 3;
+            int supReg = C_POS_COM2PARA_VALUE;
 
             // The value goes to register 3 with function code 0x33, the code whose acknowledgement
             // triggers a parameter reload.
@@ -1294,7 +1294,7 @@ namespace MODBUS_Tool
                 valueByte[1] = (byte)(value &0xff);
 
                 int tempLen = 1;
-                int supReg = 2;
+                int supReg = C_POS_SLAVE_ADDR;
 
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, supReg, 1, valueByte, tempLen);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;

@@ -50,7 +50,7 @@ namespace MODBUS_Tool
                 buf[0] = (byte)((sendData >> 8) & 0xFF);
                 buf[1] = (byte)((sendData >> 0) & 0xFF);
                 int cmd = 1;
-                int baseAddrm_Q = 8;
+                int baseAddrm_Q = C_POS_BUSERR_MODE;
                 // This writes one register at offset 8 from the base, with the same 51 and cmd
                 // values as the other configuration writes in this form.
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, baseAddrm_Q, 1, buf, cmd);
