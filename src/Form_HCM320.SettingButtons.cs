@@ -49,11 +49,11 @@ namespace MODBUS_Tool
                 // becomes 0x07, 0xD1.
                 buf[0] = (byte)((sendData >> 8) & 0xFF);
                 buf[1] = (byte)((sendData >> 0) & 0xFF);
-                int cmd = 1;
-                int baseAddrm_Q = C_POS_BUSERR_MODE;
-                // This writes one register at offset 8 from the base, with the same 51 and cmd
+                int regNum = 1;
+                int addr = C_POS_BUSERR_MODE;
+                // This writes one register at offset 8 from the base, with the same 51 and regNum
                 // values as the other configuration writes in this form.
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, baseAddrm_Q, 1, buf, cmd);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, addr, 1, buf, regNum);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 // Setting enable last means the request is flagged for sending only after the
                 // buffer and its length are both filled in.

@@ -653,17 +653,17 @@ namespace MODBUS_Tool
                 checkBox_BusErrRst.Checked = false;
                 checkBox_BusErrHold.Checked = true;
             }
-            int vxxx;
-            // vRegValue is a short, so when bit 15 is set the shift keeps the sign and vxxx is
+            int vBusErrTime;
+            // vRegValue is a short, so when bit 15 is set the shift keeps the sign and vBusErrTime is
             // negative. That falls to the 200 default. For example, 0x0191 (401) means reset, time
             // 200.
-            vxxx = vRegValue >> 1;
+            vBusErrTime = vRegValue >> 1;
             // Times outside 200 to 60000 are shown as 200.
-            if ((vxxx <= 60000) && (vxxx >= 200)) { textBox_BusErrTime.Text = Convert.ToString(vxxx); }
+            if ((vBusErrTime <= 60000) && (vBusErrTime >= 200)) { textBox_BusErrTime.Text = Convert.ToString(vBusErrTime); }
             else
             {
-                vxxx = 200;
-                textBox_BusErrTime.Text = Convert.ToString(vxxx);
+                vBusErrTime = 200;
+                textBox_BusErrTime.Text = Convert.ToString(vBusErrTime);
             }
 
             // An address is stored in two registers, high byte first. 0xC0A8 followed by 0x0001
