@@ -380,7 +380,7 @@ namespace MODBUS_Tool
         /// including -1 when nothing is selected, is 4 to 20 mA. Full scale is valuek. All the
         /// arithmetic is done in ulong, so raw times 20 cannot overflow.
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, ushort xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, ushort xValue)
         {
             String cRetBuf;
             ulong rValue;
@@ -390,7 +390,7 @@ namespace MODBUS_Tool
             rValue = xValue;
             fValue = xValue;
             bfValue = 0f;
-            if (ch == 0)
+            if (adType == 0)
             {
                 // Scales to tenths of a volt over valuek. aValue is the whole volts, and the
                 // remainder times 1000 over valuek gives thousandths. If valuek were 4000, raw
@@ -407,7 +407,7 @@ namespace MODBUS_Tool
                 else if (bValue < 100) cRetBuf = aValue.ToString() + ".0" + bValue.ToString() + "V";
                 else cRetBuf = aValue.ToString() + "." + bValue.ToString() + "V";
             }
-            else if (ch == 1)
+            else if (adType == 1)
             {
                 // Same split as the voltage case, but over a 20 mA span. If valuek were 4000, raw
                 // 2000 gives 40000/4000 = 10, shown as "10.000mA".
