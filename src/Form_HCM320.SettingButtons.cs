@@ -1,7 +1,4 @@
-using Newtonsoft.Json;
 using System;
-using System.IO.Ports;
-using System.Net.Sockets;
 using System.Windows.Forms;
 
 namespace MODBUS_Tool

@@ -1,9 +1,5 @@
 using System;
 using System.Windows.Forms;
-using System.IO.Ports;
-using Newtonsoft.Json.Linq;
-using Newtonsoft.Json;
-using System.CodeDom;
 
 namespace MODBUS_Tool
 {

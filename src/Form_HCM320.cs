@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Reflection;
-using System.Threading;
-using System.Net.Configuration;
-using Newtonsoft.Json;
 using System.Timers;
 
 
