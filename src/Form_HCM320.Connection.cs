@@ -111,7 +111,7 @@ namespace MODBUS_Tool
             {
                 sModbusACK_OK = 1;
             }
-            int i, j;
+            int i;
             switch (cmd)
             {
                 case 1://线圈
@@ -143,7 +143,6 @@ namespace MODBUS_Tool
                         {
                             dLen = len;
                         }
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -165,7 +164,6 @@ namespace MODBUS_Tool
 
                         int dLen = 0;
                         dLen = len;
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -192,7 +190,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -220,7 +217,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -266,7 +262,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -1002,8 +997,6 @@ namespace MODBUS_Tool
                         sendValue[3] =  Convert.ToUInt16(textBox_zAQWR03.Text);
 
                     byte[] valueByte = new byte[16];
-                    int supReg = sendAddr;
-                    int tempLen = sendLen;
 
                     int i, j;
                     i = 0;
@@ -1013,13 +1006,13 @@ namespace MODBUS_Tool
                     // registers.
                     for(i=0;i< sendLen;i++)
                     {
-                        valueByte[j] = (byte)((sendValue[supReg+i] >> 8) & 0xff);
-                        valueByte[j+1] = (byte)(sendValue[supReg + i] & 0xff);
+                        valueByte[j] = (byte)((sendValue[sendAddr+i] >> 8) & 0xff);
+                        valueByte[j+1] = (byte)(sendValue[sendAddr + i] & 0xff);
                         j += 2;
                     }
-                    // Function 0x10 writes tempLen consecutive registers starting at supReg. Its
+                    // Function 0x10 writes sendLen consecutive registers starting at sendAddr. Its
                     // acknowledgement sends the poll to the holding register read.
-                    mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x010, supReg, tempLen, valueByte, tempLen);
+                    mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x010, sendAddr, sendLen, valueByte, sendLen);
                     mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                     mUI_SendReqRegs.enable = true;
 
