@@ -2,11 +2,6 @@ using System;
 using System.Drawing;
 using System.Net.Sockets;
 using System.Windows.Forms;
-using System.IO.Ports;
-using System.Reflection;
-using System.Threading;
-using System.Net.Configuration;
-using Newtonsoft.Json;
 using System.Timers;
 
 
@@ -380,7 +375,7 @@ namespace MODBUS_Tool
         /// including -1 when nothing is selected, is 4 to 20 mA. Full scale is valuek. All the
         /// arithmetic is done in ulong, so raw times 20 cannot overflow.
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, ushort xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, ushort xValue)
         {
             String cRetBuf;
             ulong rValue;
@@ -388,9 +383,9 @@ namespace MODBUS_Tool
             float fValue, bfValue;
 
             rValue = xValue;
-            fValue = (float)xValue;
+            fValue = xValue;
             bfValue = 0f;
-            if (ch == 0)
+            if (adType == 0)
             {
                 // Scales to tenths of a volt over valuek. aValue is the whole volts, and the
                 // remainder times 1000 over valuek gives thousandths. If valuek were 4000, raw
@@ -407,7 +402,7 @@ namespace MODBUS_Tool
                 else if (bValue < 100) cRetBuf = aValue.ToString() + ".0" + bValue.ToString() + "V";
                 else cRetBuf = aValue.ToString() + "." + bValue.ToString() + "V";
             }
-            else if (ch == 1)
+            else if (adType == 1)
             {
                 // Same split as the voltage case, but over a 20 mA span. If valuek were 4000, raw
                 // 2000 gives 40000/4000 = 10, shown as "10.000mA".
@@ -653,17 +648,17 @@ namespace MODBUS_Tool
                 checkBox_BusErrRst.Checked = false;
                 checkBox_BusErrHold.Checked = true;
             }
-            int vxxx;
-            // vRegValue is a short, so when bit 15 is set the shift keeps the sign and vxxx is
+            int vBusErrTime;
+            // vRegValue is a short, so when bit 15 is set the shift keeps the sign and vBusErrTime is
             // negative. That falls to the 200 default. For example, 0x0191 (401) means reset, time
             // 200.
-            vxxx = vRegValue >> 1;
+            vBusErrTime = vRegValue >> 1;
             // Times outside 200 to 60000 are shown as 200.
-            if ((vxxx <= 60000) && (vxxx >= 200)) { textBox_BusErrTime.Text = Convert.ToString(vxxx); }
+            if ((vBusErrTime <= 60000) && (vBusErrTime >= 200)) { textBox_BusErrTime.Text = Convert.ToString(vBusErrTime); }
             else
             {
-                vxxx = 200;
-                textBox_BusErrTime.Text = Convert.ToString(vxxx);
+                vBusErrTime = 200;
+                textBox_BusErrTime.Text = Convert.ToString(vBusErrTime);
             }
 
             // An address is stored in two registers, high byte first. 0xC0A8 followed by 0x0001

@@ -1,5 +1,4 @@
 using System;
-using System.IO.Ports;
 using System.Windows.Forms;
 using System.Threading;
 using System.Net;
@@ -67,7 +66,7 @@ namespace MODBUS_Tool
         private void ReadAllParamentRegs()
         {
             int length = C_PARAMENT_LEN;
-            int startAddr = 0;
+            int startAddr = C_PARAMENT_ORG;
 
             byte[] modbusSendMsg = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, startAddr, length, null, 0);
             SocketSendMsg(modbusSendMsg, modbusSendMsg.Length);
@@ -112,7 +111,7 @@ namespace MODBUS_Tool
             {
                 sModbusACK_OK = 1;
             }
-            int i, j;
+            int i;
             switch (cmd)
             {
                 case 1://线圈
@@ -144,7 +143,6 @@ namespace MODBUS_Tool
                         {
                             dLen = len;
                         }
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -166,7 +164,6 @@ namespace MODBUS_Tool
 
                         int dLen = 0;
                         dLen = len;
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -193,7 +190,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -221,7 +217,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -267,7 +262,6 @@ namespace MODBUS_Tool
                         }
 
                         int dLen = (len >> 1);
-                        j = 0;
 
                         for (i = 0; i < dLen; i++)
                         {
@@ -341,7 +335,7 @@ namespace MODBUS_Tool
             if (sModbusCmdStep == 1)//等待当前的指令结束，才能继续。
             {
                 mModbusReqReg.cntTime++;
-                if (mModbusReqReg.cntTime >= 50)//超时退出
+                if (mModbusReqReg.cntTime >= C_MD_OVERTIMER)//超时退出
                 {
                     sModbusCmdStep = 0;
                 }
@@ -575,7 +569,7 @@ namespace MODBUS_Tool
 
 
             int tempLen =1;
-            int supReg = 3;
+            int supReg = C_POS_COM2PARA_VALUE;
 
             // The value goes to register 3 with function code 0x33, the code whose acknowledgement
             // triggers a parameter reload.
@@ -597,9 +591,8 @@ namespace MODBUS_Tool
             byte[] value = new byte[2];
             value[0] = (byte)((xValue >> 8) & 0xff);
             value[1] =(byte) (xValue & 0xff);
-            int supReg = xAddr;
 
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, supReg, 1, value,1);
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, xAddr, 1, value,1);
             mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
             return true;
@@ -615,7 +608,7 @@ namespace MODBUS_Tool
 
             // Every mode button writes one fixed word to register 0. Only the constants differ
             // between these handlers.
-            int tempAll=(int)0x000;
+            int tempAll=0x000;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -627,7 +620,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x100;
+            int tempAll = 0x100;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -639,7 +632,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x200;
+            int tempAll = 0x200;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -651,7 +644,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x300;
+            int tempAll = 0x300;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -663,7 +656,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x0ff;
+            int tempAll = 0x0ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -675,7 +668,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x1ff;
+            int tempAll = 0x1ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -687,7 +680,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x2ff;
+            int tempAll = 0x2ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -699,7 +692,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x3ff;
+            int tempAll = 0x3ff;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -711,7 +704,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x040;
+            int tempAll = 0x040;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -723,7 +716,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x140;
+            int tempAll = 0x140;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -735,7 +728,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x240;
+            int tempAll = 0x240;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -747,7 +740,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x340;
+            int tempAll = 0x340;
             WriteCfgCmd(0, tempAll);
         }
         private void button_z20MA00_Click(object sender, EventArgs e)
@@ -758,7 +751,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x080;
+            int tempAll = 0x080;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -770,7 +763,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x180;
+            int tempAll = 0x180;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -782,7 +775,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x280;
+            int tempAll = 0x280;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -794,7 +787,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x380;
+            int tempAll = 0x380;
             WriteCfgCmd(0, tempAll);
         }
 
@@ -807,7 +800,7 @@ namespace MODBUS_Tool
             }
 
             // The mode-all buttons write to register 1 instead of register 0.
-            int tempAll = (int)0x6666;
+            int tempAll = 0x6666;
             WriteCfgCmd(1, tempAll);
         }
 
@@ -819,7 +812,7 @@ namespace MODBUS_Tool
                 return;
             }
 
-            int tempAll = (int)0x8888;
+            int tempAll = 0x8888;
             WriteCfgCmd(1, tempAll);
         }
 
@@ -1004,8 +997,6 @@ namespace MODBUS_Tool
                         sendValue[3] =  Convert.ToUInt16(textBox_zAQWR03.Text);
 
                     byte[] valueByte = new byte[16];
-                    int supReg = sendAddr;
-                    int tempLen = sendLen;
 
                     int i, j;
                     i = 0;
@@ -1015,13 +1006,13 @@ namespace MODBUS_Tool
                     // registers.
                     for(i=0;i< sendLen;i++)
                     {
-                        valueByte[j] = (byte)((sendValue[supReg+i] >> 8) & 0xff);
-                        valueByte[j+1] = (byte)(sendValue[supReg + i] & 0xff);
+                        valueByte[j] = (byte)((sendValue[sendAddr+i] >> 8) & 0xff);
+                        valueByte[j+1] = (byte)(sendValue[sendAddr + i] & 0xff);
                         j += 2;
                     }
-                    // Function 0x10 writes tempLen consecutive registers starting at supReg. Its
+                    // Function 0x10 writes sendLen consecutive registers starting at sendAddr. Its
                     // acknowledgement sends the poll to the holding register read.
-                    mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x010, supReg, tempLen, valueByte, tempLen);
+                    mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x010, sendAddr, sendLen, valueByte, sendLen);
                     mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                     mUI_SendReqRegs.enable = true;
 
@@ -1295,7 +1286,7 @@ namespace MODBUS_Tool
                 valueByte[1] = (byte)(value &0xff);
 
                 int tempLen = 1;
-                int supReg = 2;
+                int supReg = C_POS_SLAVE_ADDR;
 
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, supReg, 1, valueByte, tempLen);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
