@@ -418,7 +418,7 @@ namespace MODBUS_Tool
         //设置参数显示
         void parament_UI_set()
         {
-            Int16 tmp16 = sParamentRegs[2];
+            Int16 tmp16 = sParamentRegs[C_POS_SLAVE_ADDR];
             // Only addresses below 256 are shown; any other value leaves the box as it was.
             if (tmp16 < 256)
             {
@@ -429,7 +429,7 @@ namespace MODBUS_Tool
               // voltage item and any nonzero pair the current item, so 0x0005 puts channels 0 and
               // 1 on current and the rest on voltage. The combo choice also drives the scaling in
               // MD4AIO_makeAD_RealValue.
-              tmp16 = sParamentRegs[18];
+              tmp16 = sParamentRegs[C_POS_CHANLEMODE];
             if ((tmp16 & 0x03) == 0)
             {
                 cbBOX_CH1.SelectedIndex = 0;
@@ -499,7 +499,7 @@ namespace MODBUS_Tool
             // Nibbles from the top are: baud index, a field that must be 0 or 1, stop-bit index
             // and parity index. Example: 0x3001 selects 9600, 1 stop bit, Odd. If any field is out
             // of range, all three combos are left unchanged.
-            tmp16 = sParamentRegs[3];
+            tmp16 = sParamentRegs[C_POS_COM2PARA_VALUE];
             byte ch16 =  (byte)((tmp16 >> 12) & 0xF);
             byte ch32 = (byte)((tmp16 >> 8) & 0xF);
             byte ch64 = (byte)((tmp16 >> 4) & 0xF);
@@ -525,7 +525,7 @@ namespace MODBUS_Tool
 
             // Bit 0 set means reset on bus error and clear means hold; the remaining bits hold the
             // time threshold.
-            tmp16 = sParamentRegs[8];
+            tmp16 = sParamentRegs[C_POS_BUSERR_MODE];
             if ((tmp16 & 0x1) > 0)
             {
                 checkBox_BusErrRst.Checked = true;
@@ -682,7 +682,7 @@ namespace MODBUS_Tool
             // Reads the whole parameter block from address 0; the reply comes back as function 40
             // (0x28).
             int num = C_PARAMENT_LEN;
-            int addr = 0x00;
+            int addr = C_PARAMENT_ORG;
             byte[] msg = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, addr, num, null, 0);
             SocketSendMsg(msg, msg.Length);
         }
@@ -919,7 +919,7 @@ namespace MODBUS_Tool
             if (sModbusCmdStep == 1)
             {
                 mModbusReqReg.cntTime++;
-                if (mModbusReqReg.cntTime < 50)
+                if (mModbusReqReg.cntTime < C_MD_OVERTIMER)
                     return  ;
                 else
                 {
@@ -1169,7 +1169,7 @@ namespace MODBUS_Tool
             sBuf2[0] = (byte)((tmp >> 8) &0xFF);
             sBuf2[1] = (byte)((tmp) & 0xFF);
             const int j = 1;
-            const int i = 3;
+            const int i = C_POS_COM2PARA_VALUE;
             mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf2, 1);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
@@ -1200,7 +1200,7 @@ namespace MODBUS_Tool
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
             const int j = 1;
-            const int i = 2;
+            const int i = C_POS_SLAVE_ADDR;
             mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
@@ -1369,7 +1369,7 @@ namespace MODBUS_Tool
                 sBuf[0] = (byte)((tmp >> 8) &0xFF);
                 sBuf[1] =(byte)((tmp) & 0xFF);
                 const int j = 1;
-                const int i = 8;
+                const int i = C_POS_BUSERR_MODE;
                 mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
                 mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;

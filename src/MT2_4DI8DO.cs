@@ -771,7 +771,7 @@ namespace MODBUS_Tool
         private void ReadAllParamentRegs()
         {
             int argAddr, argCount;
-            argAddr = 0;
+            argAddr = C_PARAMENT_ORG;
             argCount = C_PARAMENT_LEN;
             byte[] hmsg = mModbusTCP_Conn.makeModbusTcp_Packaget(40, argAddr, argCount, null, 0);
             SocketSendMsg(hmsg, hmsg.Length);
