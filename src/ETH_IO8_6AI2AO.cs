@@ -189,7 +189,7 @@ namespace MODBUS_Tool
         /// </summary>
         private string MD4AIO_makeAD_RealValue(int ch, UInt16 xValue)
         {
-            ulong sAD_tmp2 = (UInt16)xValue;
+            ulong sAD_tmp2 = xValue;
             if (ch == 0)
             {
                 sAD_tmp2 *= 10;
@@ -728,8 +728,8 @@ namespace MODBUS_Tool
                     // of 9–23 passes and only the first 8 are copied; 24 or more is dropped.
                     if ( mModbusReqReg.coilBuf.Length < len )
                     {
-                        int octs1 = (int)mModbusReqReg.coilBuf.Length/8;
-                        int octs2 = (int)len / 8;
+                        int octs1 = mModbusReqReg.coilBuf.Length/8;
+                        int octs2 = len / 8;
                         if (octs1 != octs2 && (octs1+1) != octs2)
                             break;
                     }
@@ -739,7 +739,7 @@ namespace MODBUS_Tool
                     }
                     else
                     {
-                        msgLen = (int)len;
+                        msgLen = len;
                     }
                     tmp = 0;
                     i = 0;
@@ -2053,7 +2053,7 @@ namespace MODBUS_Tool
             }
 
             bool tmp;
-            if (mModbusReqReg.coilBuf[0] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[0] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2070,7 +2070,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[1] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[1] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2088,7 +2088,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[2] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[2] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2105,7 +2105,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[3] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[3] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2122,7 +2122,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[4] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[4] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2139,7 +2139,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[5] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[5] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2156,7 +2156,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[6] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[6] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2173,7 +2173,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[7] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[7] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
