@@ -1984,19 +1984,17 @@ namespace MODBUS_Tool
             else
                 tmp[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
             byte[] sBuf = new byte[16];
-            UInt16 ch16 = addr;
-            UInt16 ch32 = len;
             int ch64 = 0, ch128 = 0;
             // Packs the selected words big-endian starting at tmp[addr]; only count × 2 bytes of
             // sBuf carry data.
-            while (ch64 < ch32)
+            while (ch64 < len)
             {
-                sBuf[ch128] = (byte)((tmp[ch16 + ch64] >> 8) & 0xFF);
-                sBuf[ch128 + 1] = (byte)((tmp[ch16 + ch64]) & 0xFF);
+                sBuf[ch128] = (byte)((tmp[addr + ch64] >> 8) & 0xFF);
+                sBuf[ch128 + 1] = (byte)((tmp[addr + ch64]) & 0xFF);
                 ch64++;
                 ch128 += 2;
             }
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x10, ch16 + 6, ch32, sBuf, ch32);
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x10, addr + 6, len, sBuf, len);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }

@@ -817,7 +817,6 @@ namespace MODBUS_Tool
             }
             int i;
             int tempLen;
-            int j;
             int temp;
             switch (cmd)
             {
@@ -846,7 +845,6 @@ namespace MODBUS_Tool
                     {
                         tempLen = len;
                     }
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         mModbusReqReg.coilBuf[i] = msg[i];
@@ -858,7 +856,6 @@ namespace MODBUS_Tool
                     // truncated.
                     if (mModbusReqReg.dsicBuf.Length < len) break;
                     tempLen = len;
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         mModbusReqReg.dsicBuf[i] = msg[i];
@@ -871,7 +868,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (mModbusReqReg.holdingBuf.Length < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];//AD转换值；
@@ -885,7 +881,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (mModbusReqReg.inputBuf.Length < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];//AD转换值；
@@ -915,7 +910,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (C_PARAMENT_LEN < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];
@@ -2188,21 +2182,19 @@ namespace MODBUS_Tool
                 else xD1[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
 
                 byte[] hmsg = new byte[16];//16字节长度数据
-                int i1 = argAddr;
-                int i2 = argLen;
                 int i = 0;
                 int j = 0;
                 // Values are packed big-endian in register order, starting at the requested start
                 // register.
-                for (; i < i2; j += 2)
+                for (; i < argLen; j += 2)
                 {
-                    hmsg[j] = (byte)(xD1[i1 + i] >> 8 & 0xff);
-                    hmsg[j + 1] = (byte)(xD1[i1 + i] & 0xff);
+                    hmsg[j] = (byte)(xD1[argAddr + i] >> 8 & 0xff);
+                    hmsg[j + 1] = (byte)(xD1[argAddr + i] & 0xff);
                     i++;
                 }
 
-                // Function 16 from register i1 for i2 registers.
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(16, i1, i2, hmsg, i2);
+                // Function 16 from register argAddr for argLen registers.
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(16, argAddr, argLen, hmsg, argLen);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
