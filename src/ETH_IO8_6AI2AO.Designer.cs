@@ -2039,7 +2039,7 @@ namespace MODBUS_Tool
             this.Controls.Add(this.groupBox_cfgETH);
             this.Name = "ETH_IO8_6AI2AO";
             this.Text = "ETH_IO8_6AI2AO_JZ_Tool";
-            this.Load += new System.EventHandler(this.MT6_IO8_8AI2AO_Load);
+            this.Load += new System.EventHandler(this.ETH_IO8_6AI2AO_Load);
             this.groupBox_cfgETH.ResumeLayout(false);
             this.groupBox6.ResumeLayout(false);
             this.groupBox6.PerformLayout();

@@ -1081,7 +1081,7 @@ namespace MODBUS_Tool
         }
 
         //加载
-        private void MT6_IO8_8AI2AO_Load(object sender, EventArgs e)
+        private void ETH_IO8_6AI2AO_Load(object sender, EventArgs e)
         {
             #region 设备通讯连接串口初始化
 
