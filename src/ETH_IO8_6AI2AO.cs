@@ -500,16 +500,16 @@ namespace MODBUS_Tool
             // and parity index. Example: 0x3001 selects 9600, 1 stop bit, Odd. If any field is out
             // of range, all three combos are left unchanged.
             tmp16 = sParamentRegs[C_POS_COM2PARA_VALUE];
-            byte ch16 =  (byte)((tmp16 >> 12) & 0xF);
-            byte ch32 = (byte)((tmp16 >> 8) & 0xF);
-            byte ch64 = (byte)((tmp16 >> 4) & 0xF);
+            byte xbaud =  (byte)((tmp16 >> 12) & 0xF);
+            byte dataBits = (byte)((tmp16 >> 8) & 0xF);
+            byte stopBits = (byte)((tmp16 >> 4) & 0xF);
             byte check = (byte)((tmp16) & 0xF);
 
-            if (ch16 <= 7 &&  ch32< 2 && check <3 && ch64 < 3)
+            if (xbaud <= 7 &&  dataBits< 2 && check <3 && stopBits < 3)
             {
-                ComoBox_setUartBaud.SelectedIndex = ch16;
+                ComoBox_setUartBaud.SelectedIndex = xbaud;
                 setUartCheckNumCb.SelectedIndex = check;
-                setUartStopNumCb.SelectedIndex = ch64;
+                setUartStopNumCb.SelectedIndex = stopBits;
             }
  
             tmp16 = sParamentRegs[5];
