@@ -1984,15 +1984,15 @@ namespace MODBUS_Tool
             else
                 tmp[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
             byte[] sBuf = new byte[16];
-            int ch64 = 0, ch128 = 0;
+            int i = 0, j = 0;
             // Packs the selected words big-endian starting at tmp[addr]; only count × 2 bytes of
             // sBuf carry data.
-            while (ch64 < len)
+            while (i < len)
             {
-                sBuf[ch128] = (byte)((tmp[addr + ch64] >> 8) & 0xFF);
-                sBuf[ch128 + 1] = (byte)((tmp[addr + ch64]) & 0xFF);
-                ch64++;
-                ch128 += 2;
+                sBuf[j] = (byte)((tmp[addr + i] >> 8) & 0xFF);
+                sBuf[j + 1] = (byte)((tmp[addr + i]) & 0xFF);
+                i++;
+                j += 2;
             }
             mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x10, addr + 6, len, sBuf, len);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
