@@ -1168,9 +1168,9 @@ namespace MODBUS_Tool
             byte[] sBuf2 = new byte[2]; 
             sBuf2[0] = (byte)((tmp >> 8) &0xFF);
             sBuf2[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = C_POS_COM2PARA_VALUE;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf2, 1);
+            const int num = 1;
+            const int addr = C_POS_COM2PARA_VALUE;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf2, 1);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1199,9 +1199,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = C_POS_SLAVE_ADDR;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = C_POS_SLAVE_ADDR;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1262,9 +1262,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = 9;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = 9;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1296,9 +1296,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = C_POS_SCAN_LVCYCLE;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = C_POS_SCAN_LVCYCLE;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1332,9 +1332,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = C_POS_OUTPUTJZ;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = C_POS_OUTPUTJZ;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1368,9 +1368,9 @@ namespace MODBUS_Tool
                 byte[] sBuf = new byte[2]; 
                 sBuf[0] = (byte)((tmp >> 8) &0xFF);
                 sBuf[1] =(byte)((tmp) & 0xFF);
-                const int j = 1;
-                const int i = C_POS_BUSERR_MODE;
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+                const int num = 1;
+                const int addr = C_POS_BUSERR_MODE;
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
                 mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -1876,9 +1876,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 6;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = 6;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1902,9 +1902,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 7;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = 7;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
