@@ -181,16 +181,16 @@ namespace MODBUS_Tool
             }
         }
         /// <summary>
-        /// ch is the signal-type combo index, not a channel number. 0 scales the raw code to 0–10
-        /// V; anything else, including -1 for no selection, scales it to 0–20 mA. 4095 is full
+        /// adType is the signal-type combo index, not a channel number. 0 scales the raw code to
+        /// 0–10 V; anything else, including -1 for no selection, scales it to 0–20 mA. 4095 is full
         /// scale. The integer part and three truncated decimals are computed in integer arithmetic.
         /// Example in volts: raw 2048 gives 20480 / 4095 = 5 remainder 5, then 5000 / 4095 = 1, so
         /// "5.001V". In mA the same raw value gives 40960 / 4095 = 10 remainder 10, so "10.002mA".
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, UInt16 xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, UInt16 xValue)
         {
             ulong sAD_tmp2 = xValue;
-            if (ch == 0)
+            if (adType == 0)
             {
                 sAD_tmp2 *= 10;
             }
@@ -207,21 +207,21 @@ namespace MODBUS_Tool
             // ".042".
             if (sAD_tmp1 < 10)
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + ".00" + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + ".00" + sAD_tmp1.ToString() + "mA";
             }
             else if (sAD_tmp1 < 100)
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + ".0" + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + ".0" + sAD_tmp1.ToString() + "mA";
             }
             else
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + "." + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + "." + sAD_tmp1.ToString() + "mA";

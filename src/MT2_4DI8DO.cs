@@ -192,18 +192,18 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Turns a raw code into text with three decimals using integer arithmetic only. ch is a
-        /// combo index: 0 scales to 10 V, and any other value (1, 2, or -1 with nothing selected)
-        /// scales to 20 mA, both over valuek = 4095. For 2048 at ch 0: 20480/4095 = 5 remainder 5,
-        /// then 5*1000/4095 = 1, giving "5.001V". At ch 1: 40960/4095 = 10 remainder 10, giving
-        /// "10.002mA". 4095 at ch 0 gives "10.000V".
+        /// Turns a raw code into text with three decimals using integer arithmetic only. adType is
+        /// a combo index: 0 scales to 10 V, and any other value (1, 2, or -1 with nothing selected)
+        /// scales to 20 mA, both over valuek = 4095. For 2048 at adType 0: 20480/4095 = 5
+        /// remainder 5, then 5*1000/4095 = 1, giving "5.001V". At adType 1: 40960/4095 = 10
+        /// remainder 10, giving "10.002mA". 4095 at adType 0 gives "10.000V".
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, UInt16 xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, UInt16 xValue)
         {
             UInt64 xyu1;
             UInt64 valueH;
             UInt64 valueL;
-            if(ch==0)
+            if(adType==0)
             {
                 xyu1 = xValue;
                 xyu1 *= 10;
