@@ -1087,9 +1087,9 @@ namespace MODBUS_Tool
                 // Must be true before the thread starts, because the receive loop exits as soon as
                 // it sees false.
                 SocketOneState = true;
-                Thread Socket111 = new Thread(socketOne_ReceivedCallback);//通路1线程  
-                Socket111.IsBackground = true;
-                Socket111.Start();
+                Thread th = new Thread(socketOne_ReceivedCallback);//通路1线程  
+                th.IsBackground = true;
+                th.Start();
                 if (ModbusSocketOne.Connected)
                 {
                     bt_startTCP1.Enabled = false;
