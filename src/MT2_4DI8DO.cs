@@ -2149,7 +2149,7 @@ namespace MODBUS_Tool
             {
                 // Start address must be 0..1 and length at most 2 minus start. For example, start
                 // 1 with length 2 is refused, and start 1 with length 1 writes only AOW1.
-                ushort[] xD1 = new ushort[2 * 4];
+                ushort[] sendValue = new ushort[2 * 4];
                 ushort argAddr, argLen;
                 argAddr = Convert.ToUInt16(textBox_zAQWaddr.Text);
                 argLen = Convert.ToUInt16(textBox_zAQWlen.Text);
@@ -2170,16 +2170,16 @@ namespace MODBUS_Tool
                 }
                 if (textBox_zAQWW00 != null && (textBox_zAQWW00.Text.Length > 0))
                 {
-                    xD1[0] = Convert.ToUInt16(textBox_zAQWW00.Text);
+                    sendValue[0] = Convert.ToUInt16(textBox_zAQWW00.Text);
                 }
-                else xD1[0] = Convert.ToUInt16(textBox_zAQWR00.Text);
+                else sendValue[0] = Convert.ToUInt16(textBox_zAQWR00.Text);
 
 
                 if (textBox_zAQWW01 != null && (textBox_zAQWW01.Text.Length > 0))
                 {
-                    xD1[1] = Convert.ToUInt16(textBox_zAQWW01.Text);
+                    sendValue[1] = Convert.ToUInt16(textBox_zAQWW01.Text);
                 }
-                else xD1[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
+                else sendValue[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
 
                 byte[] hmsg = new byte[16];//16字节长度数据
                 int i = 0;
@@ -2188,8 +2188,8 @@ namespace MODBUS_Tool
                 // register.
                 for (; i < argLen; j += 2)
                 {
-                    hmsg[j] = (byte)(xD1[argAddr + i] >> 8 & 0xff);
-                    hmsg[j + 1] = (byte)(xD1[argAddr + i] & 0xff);
+                    hmsg[j] = (byte)(sendValue[argAddr + i] >> 8 & 0xff);
+                    hmsg[j + 1] = (byte)(sendValue[argAddr + i] & 0xff);
                     i++;
                 }
 
