@@ -2260,10 +2260,10 @@ namespace MODBUS_Tool
             {
                 // The new state comes from the last polled coil byte: 0 sends ON, anything else
                 // sends OFF. Two clicks before the next coil poll both send the same value.
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[0] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(0, msg);
+                BitSet = (mModbusReqReg.coilBuf[0] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(0, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2277,10 +2277,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[1] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(1, msg);
+                BitSet = (mModbusReqReg.coilBuf[1] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(1, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2294,10 +2294,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[2] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(2, msg);
+                BitSet = (mModbusReqReg.coilBuf[2] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(2, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2311,10 +2311,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[3] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(3, msg);
+                BitSet = (mModbusReqReg.coilBuf[3] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(3, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2328,10 +2328,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[4] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(4, msg);
+                BitSet = (mModbusReqReg.coilBuf[4] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(4, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2345,10 +2345,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[5] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(5, msg);
+                BitSet = (mModbusReqReg.coilBuf[5] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(5, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2362,10 +2362,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[6] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(6, msg);
+                BitSet = (mModbusReqReg.coilBuf[6] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(6, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2379,10 +2379,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[7] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(7, msg);
+                BitSet = (mModbusReqReg.coilBuf[7] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(7, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
