@@ -200,17 +200,17 @@ namespace MODBUS_Tool
         /// </summary>
         private string MD4AIO_makeAD_RealValue(int adType, UInt16 xValue)
         {
-            UInt64 xyu1;
+            UInt64 AD_Real;
             UInt64 valueH;
             UInt64 valueL;
             if(adType==0)
             {
-                xyu1 = xValue;
-                xyu1 *= 10;
-                valueH= xyu1/valuek;
-                valueL = xyu1%valuek;
-                xyu1=valueL* 1000;
-                valueL=xyu1/valuek;
+                AD_Real = xValue;
+                AD_Real *= 10;
+                valueH= AD_Real/valuek;
+                valueL = AD_Real%valuek;
+                AD_Real=valueL* 1000;
+                valueL=AD_Real/valuek;
                 // The fraction is always below 1000 because the remainder is below 4095, so
                 // padding makes it exactly three digits; 1 becomes ".001".
                 if(valueL<10)
@@ -228,12 +228,12 @@ namespace MODBUS_Tool
             }
             else
             {
-                xyu1 = xValue;
-                xyu1 *= 20;
-                valueH = xyu1 / valuek;
-                valueL = xyu1 % valuek;
-                xyu1 = valueL * 1000;
-                valueL = xyu1 / valuek;
+                AD_Real = xValue;
+                AD_Real *= 20;
+                valueH = AD_Real / valuek;
+                valueL = AD_Real % valuek;
+                AD_Real = valueL * 1000;
+                valueL = AD_Real / valuek;
                 if (valueL < 10)
                 {
                     return valueH.ToString() + ".00" + valueL.ToString() + "mA";
