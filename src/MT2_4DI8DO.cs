@@ -1258,15 +1258,15 @@ namespace MODBUS_Tool
             {
                 return false;
             }
-            string[] xstr1 = xStr.Split('.');
-            if (xstr1.Length != 4)
+            string[] strIP = xStr.Split('.');
+            if (strIP.Length != 4)
             {
                 return false;
             }
             for (int i = 0; i < 4; i++)
             {
                 ushort hvalue;
-                if (!UInt16.TryParse(xstr1[i], out hvalue)) return false;
+                if (!UInt16.TryParse(strIP[i], out hvalue)) return false;
                 if (hvalue > 255)
                 {
                     return false;
@@ -1289,13 +1289,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_IP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_IP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 9;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
@@ -1323,13 +1323,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_GATEIP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_GATEIP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 17;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
@@ -1357,13 +1357,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_SUBIP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_SUBIP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 19;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
