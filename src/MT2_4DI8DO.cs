@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Net;
 using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using System.Net.Sockets;
 
 namespace MODBUS_Tool
