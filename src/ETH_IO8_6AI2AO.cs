@@ -181,16 +181,16 @@ namespace MODBUS_Tool
             }
         }
         /// <summary>
-        /// ch is the signal-type combo index, not a channel number. 0 scales the raw code to 0–10
-        /// V; anything else, including -1 for no selection, scales it to 0–20 mA. 4095 is full
+        /// adType is the signal-type combo index, not a channel number. 0 scales the raw code to
+        /// 0–10 V; anything else, including -1 for no selection, scales it to 0–20 mA. 4095 is full
         /// scale. The integer part and three truncated decimals are computed in integer arithmetic.
         /// Example in volts: raw 2048 gives 20480 / 4095 = 5 remainder 5, then 5000 / 4095 = 1, so
         /// "5.001V". In mA the same raw value gives 40960 / 4095 = 10 remainder 10, so "10.002mA".
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, UInt16 xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, UInt16 xValue)
         {
-            ulong sAD_tmp2 = (UInt16)xValue;
-            if (ch == 0)
+            ulong sAD_tmp2 = xValue;
+            if (adType == 0)
             {
                 sAD_tmp2 *= 10;
             }
@@ -207,21 +207,21 @@ namespace MODBUS_Tool
             // ".042".
             if (sAD_tmp1 < 10)
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + ".00" + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + ".00" + sAD_tmp1.ToString() + "mA";
             }
             else if (sAD_tmp1 < 100)
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + ".0" + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + ".0" + sAD_tmp1.ToString() + "mA";
             }
             else
             {
-                if (ch == 0)
+                if (adType == 0)
                     return sAD_high.ToString() + "." + sAD_tmp1.ToString() + "V";
                 else
                     return sAD_high.ToString() + "." + sAD_tmp1.ToString() + "mA";
@@ -418,7 +418,7 @@ namespace MODBUS_Tool
         //设置参数显示
         void parament_UI_set()
         {
-            Int16 tmp16 = sParamentRegs[2];
+            Int16 tmp16 = sParamentRegs[C_POS_SLAVE_ADDR];
             // Only addresses below 256 are shown; any other value leaves the box as it was.
             if (tmp16 < 256)
             {
@@ -429,7 +429,7 @@ namespace MODBUS_Tool
               // voltage item and any nonzero pair the current item, so 0x0005 puts channels 0 and
               // 1 on current and the rest on voltage. The combo choice also drives the scaling in
               // MD4AIO_makeAD_RealValue.
-              tmp16 = sParamentRegs[18];
+              tmp16 = sParamentRegs[C_POS_CHANLEMODE];
             if ((tmp16 & 0x03) == 0)
             {
                 cbBOX_CH1.SelectedIndex = 0;
@@ -499,17 +499,17 @@ namespace MODBUS_Tool
             // Nibbles from the top are: baud index, a field that must be 0 or 1, stop-bit index
             // and parity index. Example: 0x3001 selects 9600, 1 stop bit, Odd. If any field is out
             // of range, all three combos are left unchanged.
-            tmp16 = sParamentRegs[3];
-            byte ch16 =  (byte)((tmp16 >> 12) & 0xF);
-            byte ch32 = (byte)((tmp16 >> 8) & 0xF);
-            byte ch64 = (byte)((tmp16 >> 4) & 0xF);
+            tmp16 = sParamentRegs[C_POS_COM2PARA_VALUE];
+            byte xbaud =  (byte)((tmp16 >> 12) & 0xF);
+            byte dataBits = (byte)((tmp16 >> 8) & 0xF);
+            byte stopBits = (byte)((tmp16 >> 4) & 0xF);
             byte check = (byte)((tmp16) & 0xF);
 
-            if (ch16 <= 7 &&  ch32< 2 && check <3 && ch64 < 3)
+            if (xbaud <= 7 &&  dataBits< 2 && check <3 && stopBits < 3)
             {
-                ComoBox_setUartBaud.SelectedIndex = ch16;
+                ComoBox_setUartBaud.SelectedIndex = xbaud;
                 setUartCheckNumCb.SelectedIndex = check;
-                setUartStopNumCb.SelectedIndex = ch64;
+                setUartStopNumCb.SelectedIndex = stopBits;
             }
  
             tmp16 = sParamentRegs[5];
@@ -525,7 +525,7 @@ namespace MODBUS_Tool
 
             // Bit 0 set means reset on bus error and clear means hold; the remaining bits hold the
             // time threshold.
-            tmp16 = sParamentRegs[8];
+            tmp16 = sParamentRegs[C_POS_BUSERR_MODE];
             if ((tmp16 & 0x1) > 0)
             {
                 checkBox_BusErrRst.Checked = true;
@@ -682,7 +682,7 @@ namespace MODBUS_Tool
             // Reads the whole parameter block from address 0; the reply comes back as function 40
             // (0x28).
             int num = C_PARAMENT_LEN;
-            int addr = 0x00;
+            int addr = C_PARAMENT_ORG;
             byte[] msg = mModbusTCP_Conn.makeModbusTcp_Packaget(0x28, addr, num, null, 0);
             SocketSendMsg(msg, msg.Length);
         }
@@ -728,8 +728,8 @@ namespace MODBUS_Tool
                     // of 9–23 passes and only the first 8 are copied; 24 or more is dropped.
                     if ( mModbusReqReg.coilBuf.Length < len )
                     {
-                        int octs1 = (int)mModbusReqReg.coilBuf.Length/8;
-                        int octs2 = (int)len / 8;
+                        int octs1 = mModbusReqReg.coilBuf.Length/8;
+                        int octs2 = len / 8;
                         if (octs1 != octs2 && (octs1+1) != octs2)
                             break;
                     }
@@ -739,7 +739,7 @@ namespace MODBUS_Tool
                     }
                     else
                     {
-                        msgLen = (int)len;
+                        msgLen = len;
                     }
                     tmp = 0;
                     i = 0;
@@ -919,7 +919,7 @@ namespace MODBUS_Tool
             if (sModbusCmdStep == 1)
             {
                 mModbusReqReg.cntTime++;
-                if (mModbusReqReg.cntTime < 50)
+                if (mModbusReqReg.cntTime < C_MD_OVERTIMER)
                     return  ;
                 else
                 {
@@ -1081,7 +1081,7 @@ namespace MODBUS_Tool
         }
 
         //加载
-        private void MT6_IO8_8AI2AO_Load(object sender, EventArgs e)
+        private void ETH_IO8_6AI2AO_Load(object sender, EventArgs e)
         {
             #region 设备通讯连接串口初始化
 
@@ -1168,9 +1168,9 @@ namespace MODBUS_Tool
             byte[] sBuf2 = new byte[2]; 
             sBuf2[0] = (byte)((tmp >> 8) &0xFF);
             sBuf2[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 3;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf2, 1);
+            const int num = 1;
+            const int addr = C_POS_COM2PARA_VALUE;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf2, 1);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1199,9 +1199,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 2;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = C_POS_SLAVE_ADDR;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1262,9 +1262,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = 9;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = 9;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1296,9 +1296,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = C_POS_SCAN_LVCYCLE;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = C_POS_SCAN_LVCYCLE;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1332,9 +1332,9 @@ namespace MODBUS_Tool
             sBuf[1] = Convert.ToByte(strIP[1]);
             sBuf[2] = Convert.ToByte(strIP[2]);
             sBuf[3] = Convert.ToByte(strIP[3]);
-            const int j=2;
-            const int i = C_POS_OUTPUTJZ;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+            const int num=2;
+            const int addr = C_POS_OUTPUTJZ;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1368,9 +1368,9 @@ namespace MODBUS_Tool
                 byte[] sBuf = new byte[2]; 
                 sBuf[0] = (byte)((tmp >> 8) &0xFF);
                 sBuf[1] =(byte)((tmp) & 0xFF);
-                const int j = 1;
-                const int i = 8;
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, i, j, sBuf, j);
+                const int num = 1;
+                const int addr = C_POS_BUSERR_MODE;
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x33, addr, num, sBuf, num);
                 mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -1876,9 +1876,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 6;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = 6;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1902,9 +1902,9 @@ namespace MODBUS_Tool
             byte[] sBuf = new byte[2]; 
             sBuf[0] = (byte)((tmp >> 8) & 0xFF);
             sBuf[1] = (byte)((tmp) & 0xFF);
-            const int j = 1;
-            const int i = 7;
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, i, j, sBuf, j);
+            const int num = 1;
+            const int addr = 7;
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(6, addr, num, sBuf, num);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -1984,19 +1984,17 @@ namespace MODBUS_Tool
             else
                 tmp[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
             byte[] sBuf = new byte[16];
-            UInt16 ch16 = addr;
-            UInt16 ch32 = len;
-            int ch64 = 0, ch128 = 0;
+            int i = 0, j = 0;
             // Packs the selected words big-endian starting at tmp[addr]; only count × 2 bytes of
             // sBuf carry data.
-            while (ch64 < ch32)
+            while (i < len)
             {
-                sBuf[ch128] = (byte)((tmp[ch16 + ch64] >> 8) & 0xFF);
-                sBuf[ch128 + 1] = (byte)((tmp[ch16 + ch64]) & 0xFF);
-                ch64++;
-                ch128 += 2;
+                sBuf[j] = (byte)((tmp[addr + i] >> 8) & 0xFF);
+                sBuf[j + 1] = (byte)((tmp[addr + i]) & 0xFF);
+                i++;
+                j += 2;
             }
-            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x10, ch16 + 6, ch32, sBuf, ch32);
+            mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(0x10, addr + 6, len, sBuf, len);
             mUI_SendReqRegs.reqLen = (Int16)mUI_SendReqRegs.reqBuf.Length;
             mUI_SendReqRegs.enable = true;
         }
@@ -2053,7 +2051,7 @@ namespace MODBUS_Tool
             }
 
             bool tmp;
-            if (mModbusReqReg.coilBuf[0] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[0] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2070,7 +2068,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[1] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[1] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2088,7 +2086,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[2] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[2] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2105,7 +2103,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[3] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[3] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2122,7 +2120,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[4] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[4] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2139,7 +2137,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[5] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[5] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2156,7 +2154,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[6] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[6] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }
@@ -2173,7 +2171,7 @@ namespace MODBUS_Tool
                 return;
             }
             bool tmp;
-            if (mModbusReqReg.coilBuf[7] == (byte)0x0)
+            if (mModbusReqReg.coilBuf[7] == 0x0)
             { tmp = true; }
             else
             { tmp = false; }

@@ -1,11 +1,8 @@
 using System;
 using System.Drawing;
-using System.IO;
 using System.Net;
 using System.Threading;
-using System.Timers;
 using System.Windows.Forms;
-using Microsoft.Win32;
 using System.Net.Sockets;
 
 namespace MODBUS_Tool
@@ -192,25 +189,25 @@ namespace MODBUS_Tool
         }
 
         /// <summary>
-        /// Turns a raw code into text with three decimals using integer arithmetic only. ch is a
-        /// combo index: 0 scales to 10 V, and any other value (1, 2, or -1 with nothing selected)
-        /// scales to 20 mA, both over valuek = 4095. For 2048 at ch 0: 20480/4095 = 5 remainder 5,
-        /// then 5*1000/4095 = 1, giving "5.001V". At ch 1: 40960/4095 = 10 remainder 10, giving
-        /// "10.002mA". 4095 at ch 0 gives "10.000V".
+        /// Turns a raw code into text with three decimals using integer arithmetic only. adType is
+        /// a combo index: 0 scales to 10 V, and any other value (1, 2, or -1 with nothing selected)
+        /// scales to 20 mA, both over valuek = 4095. For 2048 at adType 0: 20480/4095 = 5
+        /// remainder 5, then 5*1000/4095 = 1, giving "5.001V". At adType 1: 40960/4095 = 10
+        /// remainder 10, giving "10.002mA". 4095 at adType 0 gives "10.000V".
         /// </summary>
-        private string MD4AIO_makeAD_RealValue(int ch, UInt16 xValue)
+        private string MD4AIO_makeAD_RealValue(int adType, UInt16 xValue)
         {
-            UInt64 xyu1;
+            UInt64 AD_Real;
             UInt64 valueH;
             UInt64 valueL;
-            if(ch==0)
+            if(adType==0)
             {
-                xyu1 = xValue;
-                xyu1 *= 10;
-                valueH= xyu1/valuek;
-                valueL = xyu1%valuek;
-                xyu1=valueL* 1000;
-                valueL=xyu1/valuek;
+                AD_Real = xValue;
+                AD_Real *= 10;
+                valueH= AD_Real/valuek;
+                valueL = AD_Real%valuek;
+                AD_Real=valueL* 1000;
+                valueL=AD_Real/valuek;
                 // The fraction is always below 1000 because the remainder is below 4095, so
                 // padding makes it exactly three digits; 1 becomes ".001".
                 if(valueL<10)
@@ -228,12 +225,12 @@ namespace MODBUS_Tool
             }
             else
             {
-                xyu1 = xValue;
-                xyu1 *= 20;
-                valueH = xyu1 / valuek;
-                valueL = xyu1 % valuek;
-                xyu1 = valueL * 1000;
-                valueL = xyu1 / valuek;
+                AD_Real = xValue;
+                AD_Real *= 20;
+                valueH = AD_Real / valuek;
+                valueL = AD_Real % valuek;
+                AD_Real = valueL * 1000;
+                valueL = AD_Real / valuek;
                 if (valueL < 10)
                 {
                     return valueH.ToString() + ".00" + valueL.ToString() + "mA";
@@ -771,7 +768,7 @@ namespace MODBUS_Tool
         private void ReadAllParamentRegs()
         {
             int argAddr, argCount;
-            argAddr = 0;
+            argAddr = C_PARAMENT_ORG;
             argCount = C_PARAMENT_LEN;
             byte[] hmsg = mModbusTCP_Conn.makeModbusTcp_Packaget(40, argAddr, argCount, null, 0);
             SocketSendMsg(hmsg, hmsg.Length);
@@ -817,7 +814,6 @@ namespace MODBUS_Tool
             }
             int i;
             int tempLen;
-            int j;
             int temp;
             switch (cmd)
             {
@@ -846,7 +842,6 @@ namespace MODBUS_Tool
                     {
                         tempLen = len;
                     }
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         mModbusReqReg.coilBuf[i] = msg[i];
@@ -858,7 +853,6 @@ namespace MODBUS_Tool
                     // truncated.
                     if (mModbusReqReg.dsicBuf.Length < len) break;
                     tempLen = len;
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         mModbusReqReg.dsicBuf[i] = msg[i];
@@ -871,7 +865,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (mModbusReqReg.holdingBuf.Length < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];//AD转换值；
@@ -885,7 +878,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (mModbusReqReg.inputBuf.Length < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];//AD转换值；
@@ -915,7 +907,6 @@ namespace MODBUS_Tool
                     if ((len & 0x01) > 0) break;
                     if (C_PARAMENT_LEN < (len >> 1)) break;
                     tempLen = (len >> 1);
-                    j = 0;
                     for (i = 0; i < tempLen; i++)
                     {
                         temp = msg[i * 2];
@@ -1093,9 +1084,9 @@ namespace MODBUS_Tool
                 // Must be true before the thread starts, because the receive loop exits as soon as
                 // it sees false.
                 SocketOneState = true;
-                Thread Socket111 = new Thread(socketOne_ReceivedCallback);//通路1线程  
-                Socket111.IsBackground = true;
-                Socket111.Start();
+                Thread th = new Thread(socketOne_ReceivedCallback);//通路1线程  
+                th.IsBackground = true;
+                th.Start();
                 if (ModbusSocketOne.Connected)
                 {
                     bt_startTCP1.Enabled = false;
@@ -1264,15 +1255,15 @@ namespace MODBUS_Tool
             {
                 return false;
             }
-            string[] xstr1 = xStr.Split('.');
-            if (xstr1.Length != 4)
+            string[] strIP = xStr.Split('.');
+            if (strIP.Length != 4)
             {
                 return false;
             }
             for (int i = 0; i < 4; i++)
             {
                 ushort hvalue;
-                if (!UInt16.TryParse(xstr1[i], out hvalue)) return false;
+                if (!UInt16.TryParse(strIP[i], out hvalue)) return false;
                 if (hvalue > 255)
                 {
                     return false;
@@ -1295,13 +1286,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_IP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_IP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 9;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
@@ -1329,13 +1320,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_GATEIP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_GATEIP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 17;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
@@ -1363,13 +1354,13 @@ namespace MODBUS_Tool
                 }
                 else
                 {
-                    string[] xstr1 = new string[4];
-                    xstr1 = textBox_SUBIP.Text.Split('.');
+                    string[] strIP = new string[4];
+                    strIP = textBox_SUBIP.Text.Split('.');
                     byte[] hmsg = new byte[4];
-                    hmsg[0] = Convert.ToByte(xstr1[0]);
-                    hmsg[1] = Convert.ToByte(xstr1[1]);
-                    hmsg[2] = Convert.ToByte(xstr1[2]);
-                    hmsg[3] = Convert.ToByte(xstr1[3]);
+                    hmsg[0] = Convert.ToByte(strIP[0]);
+                    hmsg[1] = Convert.ToByte(strIP[1]);
+                    hmsg[2] = Convert.ToByte(strIP[2]);
+                    hmsg[3] = Convert.ToByte(strIP[3]);
                     int len = 2;//
                     int argAddr = 19;
                     mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(51, argAddr, 2, hmsg, len);
@@ -2155,7 +2146,7 @@ namespace MODBUS_Tool
             {
                 // Start address must be 0..1 and length at most 2 minus start. For example, start
                 // 1 with length 2 is refused, and start 1 with length 1 writes only AOW1.
-                ushort[] xD1 = new ushort[2 * 4];
+                ushort[] sendValue = new ushort[2 * 4];
                 ushort argAddr, argLen;
                 argAddr = Convert.ToUInt16(textBox_zAQWaddr.Text);
                 argLen = Convert.ToUInt16(textBox_zAQWlen.Text);
@@ -2176,33 +2167,31 @@ namespace MODBUS_Tool
                 }
                 if (textBox_zAQWW00 != null && (textBox_zAQWW00.Text.Length > 0))
                 {
-                    xD1[0] = Convert.ToUInt16(textBox_zAQWW00.Text);
+                    sendValue[0] = Convert.ToUInt16(textBox_zAQWW00.Text);
                 }
-                else xD1[0] = Convert.ToUInt16(textBox_zAQWR00.Text);
+                else sendValue[0] = Convert.ToUInt16(textBox_zAQWR00.Text);
 
 
                 if (textBox_zAQWW01 != null && (textBox_zAQWW01.Text.Length > 0))
                 {
-                    xD1[1] = Convert.ToUInt16(textBox_zAQWW01.Text);
+                    sendValue[1] = Convert.ToUInt16(textBox_zAQWW01.Text);
                 }
-                else xD1[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
+                else sendValue[1] = Convert.ToUInt16(textBox_zAQWR01.Text);
 
                 byte[] hmsg = new byte[16];//16字节长度数据
-                int i1 = argAddr;
-                int i2 = argLen;
                 int i = 0;
                 int j = 0;
                 // Values are packed big-endian in register order, starting at the requested start
                 // register.
-                for (; i < i2; j += 2)
+                for (; i < argLen; j += 2)
                 {
-                    hmsg[j] = (byte)(xD1[i1 + i] >> 8 & 0xff);
-                    hmsg[j + 1] = (byte)(xD1[i1 + i] & 0xff);
+                    hmsg[j] = (byte)(sendValue[argAddr + i] >> 8 & 0xff);
+                    hmsg[j + 1] = (byte)(sendValue[argAddr + i] & 0xff);
                     i++;
                 }
 
-                // Function 16 from register i1 for i2 registers.
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(16, i1, i2, hmsg, i2);
+                // Function 16 from register argAddr for argLen registers.
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_Packaget(16, argAddr, argLen, hmsg, argLen);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2268,10 +2257,10 @@ namespace MODBUS_Tool
             {
                 // The new state comes from the last polled coil byte: 0 sends ON, anything else
                 // sends OFF. Two clicks before the next coil poll both send the same value.
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[0] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(0, msg);
+                BitSet = (mModbusReqReg.coilBuf[0] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(0, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2285,10 +2274,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[1] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(1, msg);
+                BitSet = (mModbusReqReg.coilBuf[1] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(1, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2302,10 +2291,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[2] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(2, msg);
+                BitSet = (mModbusReqReg.coilBuf[2] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(2, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2319,10 +2308,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[3] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(3, msg);
+                BitSet = (mModbusReqReg.coilBuf[3] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(3, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2336,10 +2325,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[4] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(4, msg);
+                BitSet = (mModbusReqReg.coilBuf[4] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(4, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2353,10 +2342,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[5] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(5, msg);
+                BitSet = (mModbusReqReg.coilBuf[5] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(5, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2370,10 +2359,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[6] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(6, msg);
+                BitSet = (mModbusReqReg.coilBuf[6] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(6, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
@@ -2387,10 +2376,10 @@ namespace MODBUS_Tool
             }
             else
             {
-                bool msg;
+                bool BitSet;
 
-                msg = (mModbusReqReg.coilBuf[7] == 0);
-                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(7, msg);
+                BitSet = (mModbusReqReg.coilBuf[7] == 0);
+                mUI_SendReqRegs.reqBuf = mModbusTCP_Conn.makeModbusTcp_05_Packaget(7, BitSet);
                 mUI_SendReqRegs.reqLen = (short)mUI_SendReqRegs.reqBuf.Length;
                 mUI_SendReqRegs.enable = true;
             }
