@@ -298,12 +298,12 @@ namespace MODBUS_Tool
             }
         }
         //AD对应的电压转换
-        private String MD4AIO_makeAD_RealValue(int ch, ushort xValue)
+        private String MD4AIO_makeAD_RealValue(int adType, ushort xValue)
         {
             ulong AD_Real;
             ulong s, l;
 
-            if (ch == 0) //0-10v
+            if (adType == 0) //0-10v
             {
                 AD_Real = xValue;
                 AD_Real *= 10;
